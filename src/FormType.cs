@@ -1,0 +1,10 @@
+namespace TELSATOR
+{
+    public static class FormTypes
+    {
+        /// <summary>
+        /// Unassigned FormType fields and variables default to SEARCH, the zero member.
+        /// </summary>
+        public enum FormType { SEARCH, INVOICE_SEARCH, DISPLAY_GRID, REPORT, DISPLAY_ALL };
+    }
+}

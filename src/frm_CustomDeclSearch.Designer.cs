@@ -1,0 +1,27 @@
+namespace TELSATOR
+{
+    partial class frm_CustomDeclSearch
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.DataGridView dgv_custom;
+        private GridViewExtensions.DataGridFilterExtender _extender;
+        private System.Windows.Forms.Label lbl_NumOfRows;
+    }
+}
