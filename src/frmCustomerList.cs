@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CheckComboBoxCtl;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
@@ -8,7 +7,6 @@ using System.ServiceModel;
 using System.Data;
 
 using TELSATOR.TELSATOR_Service;
-using GridViewExtensions.Enums;
 using TELSATOR.Exceptions;
 using System.Diagnostics;
 

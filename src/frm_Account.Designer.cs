@@ -201,6 +201,7 @@ namespace TELSATOR
             this.cmb_AccType.TabIndex = 1;
             this.cmb_AccType.Visible = false;
             this.cmb_AccType.SelectedIndexChanged += new System.EventHandler(this.cmb_AccType_SelectedIndexChanged);
+            this.cmb_AccType.Leave += new System.EventHandler(this.cmb_AccType_Leave);
             // 
             // chkcmb_AcType
             // 

@@ -11,7 +11,6 @@ using System.IO;
 using System.Reflection;
 using GridViewExtensions;
 using GridViewExtensions.GridFilterFactories;
-using GridLib.Export; 
 using System.Xml.Serialization;
 
 namespace TELSATOR

@@ -10,7 +10,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using GridViewExtensions;
 
 using TELSATOR;
-using TELSATOR.Common;
 using TELSATOR.Exceptions;
 using TELSATOR.AuthorizeUserToken;
 using TELSATOR.TELSATOR_Service;

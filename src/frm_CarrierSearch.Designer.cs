@@ -19,5 +19,80 @@ namespace TELSATOR
             }
             base.Dispose(disposing);
         }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.lbl_NumOfRows = new System.Windows.Forms.Label();
+            this.dgv_Carrier = new System.Windows.Forms.DataGridView();
+            this._extender = new GridViewExtensions.DataGridFilterExtender(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Carrier)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // lbl_NumOfRows
+            // 
+            this.lbl_NumOfRows.AutoSize = true;
+            this.lbl_NumOfRows.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_NumOfRows.Font = new System.Drawing.Font("Tahoma", 14F);
+            this.lbl_NumOfRows.ForeColor = System.Drawing.Color.Black;
+            this.lbl_NumOfRows.Location = new System.Drawing.Point(353, 12);
+            this.lbl_NumOfRows.Name = "lbl_NumOfRows";
+            this.lbl_NumOfRows.Size = new System.Drawing.Size(51, 22);
+            this.lbl_NumOfRows.TabIndex = 24;
+            this.lbl_NumOfRows.Text = "0 Row";
+            // 
+            // dgv_Carrier
+            // 
+            this.dgv_Carrier.AllowUserToAddRows = false;
+            this.dgv_Carrier.AllowUserToDeleteRows = false;
+            this.dgv_Carrier.AllowUserToOrderColumns = true;
+            this.dgv_Carrier.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgv_Carrier.BackgroundColor = System.Drawing.Color.AliceBlue;
+            this.dgv_Carrier.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgv_Carrier.Location = new System.Drawing.Point(9, 37);
+            this.dgv_Carrier.MultiSelect = false;
+            this.dgv_Carrier.Name = "dgv_Carrier";
+            this.dgv_Carrier.ReadOnly = true;
+            this.dgv_Carrier.RowHeadersVisible = false;
+            this.dgv_Carrier.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv_Carrier.Size = new System.Drawing.Size(465, 539);
+            this.dgv_Carrier.TabIndex = 22;
+            this.dgv_Carrier.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Carrier_CellDoubleClick);
+            // 
+            // _extender
+            // 
+            this._extender.DataGridView = this.dgv_Carrier;
+            // 
+            // frm_CarrierSearch
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(483, 585);
+            this.Controls.Add(this.lbl_NumOfRows);
+            this.Controls.Add(this.dgv_Carrier);
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frm_CarrierSearch";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Carrier Search";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frm_CarrierSearch_FormClosed);
+            this.Load += new System.EventHandler(this.frm_CarrierSearch_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dgv_Carrier)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
     }
 }

@@ -51,6 +51,7 @@ namespace TELSATOR
             this.Name = "frm_DeliveryNoteReportViewer";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "frm_DeliveryNoteReportViewer";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frm_DeliveryNoteReportViewer_FormClosed);
             this.Load += new System.EventHandler(this.frm_DeliveryNoteReportViewer_Load_1);
             this.ResumeLayout(false);
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using TELSATOR.TELSATOR_Service;
-using TELSATOR.ReportViewer;
 using TELSATOR.AuthorizeUserToken;
 using System.ServiceModel;
 using TELSATOR.Exceptions;

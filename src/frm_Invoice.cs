@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
-using TELSATOR.Account;
 using System.Data.Sql;
 using System.Diagnostics;
 using System.ServiceModel;

@@ -1,6 +1,5 @@
 using GridViewExtensions;
 using GridViewExtensions.GridFilterFactories;
-using GridViewExtensions.Tools;
 using TELSATOR.AuthorizeUserToken;
 using TELSATOR.Exceptions;
 using TELSATOR.TELSATOR_Service;

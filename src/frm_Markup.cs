@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.ServiceModel;
 using TELSATOR.TELSATOR_Service;
-using TELSATOR.XMLLog;
 using TELSATOR.AuthorizeUserToken;
 using TELSATOR.Exceptions;
 

@@ -7,7 +7,6 @@ using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using TELSATOR.TELSATOR_Service;
 using System.ServiceModel;
-using TELSATOR.BLL;
 using Microsoft.Office.Interop.Outlook;
 using System.Diagnostics;
 using TELSATOR.Exceptions;

@@ -28,9 +28,11 @@ namespace TELSATOR
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             this.dgv_PayDropdown = new System.Windows.Forms.DataGridView();
             this.lbl_NumOfRows = new System.Windows.Forms.Label();
+            this._extender = new GridViewExtensions.DataGridFilterExtender(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dgv_PayDropdown)).BeginInit();
             this.SuspendLayout();
             // 
@@ -70,6 +72,10 @@ namespace TELSATOR
             this.lbl_NumOfRows.Name = "lbl_NumOfRows";
             this.lbl_NumOfRows.Size = new System.Drawing.Size(0, 17);
             this.lbl_NumOfRows.TabIndex = 174;
+            // 
+            // _extender
+            // 
+            this._extender.DataGridView = this.dgv_PayDropdown;
             // 
             // frm_PaymentAlert
             // 

@@ -1,9 +1,6 @@
 using System.Data;
 
-using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.VisualBasic.PowerPacks;
-using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 
 using System;
 using System.Collections.Generic;

@@ -11,7 +11,6 @@ using System.ServiceModel;
 using TELSATOR.TELSATOR_Service;
 using TELSATOR.Exceptions;
 using System.Data.SqlClient;
-using AsyncOperations;
 
 namespace TELSATOR
 {

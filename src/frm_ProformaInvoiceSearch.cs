@@ -7,12 +7,10 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.ServiceModel;
 using TELSATOR.TELSATOR_Service;
-using TELSATOR.EntityMapper;
 using System.Xml.Serialization;
 using System.IO;
 using FormTypes;
 using GridViewExtensions.GridFilterFactories;
-using EquiMainMenu;
 using Microsoft.VisualBasic.PowerPacks;
 using TELSATOR.Exceptions;
 

@@ -433,7 +433,7 @@ namespace TELSATOR.TELSATOR_Service {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
-        private decimal Add_byField;
+        private string Add_byField;
         
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Nullable<System.DateTime> Add_dateField;
@@ -482,12 +482,12 @@ namespace TELSATOR.TELSATOR_Service {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal Add_by {
+        public string Add_by {
             get {
                 return this.Add_byField;
             }
             set {
-                if ((this.Add_byField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.Add_byField, value) != true)) {
                     this.Add_byField = value;
                     this.RaisePropertyChanged("Add_by");
                 }
