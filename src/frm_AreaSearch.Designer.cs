@@ -83,6 +83,10 @@ namespace TELSATOR
             this.lbl_NumOfRows.TabIndex = 25;
             this.lbl_NumOfRows.Text = "0 Row";
             // 
+            // _extender
+            // 
+            this._extender.DataGridView = this.dgv_Area;
+            // 
             // frm_AreaSearch
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

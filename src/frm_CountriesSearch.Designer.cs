@@ -40,7 +40,6 @@ namespace TELSATOR
             this.dgv_Country.AllowUserToAddRows = false;
             this.dgv_Country.AllowUserToDeleteRows = false;
             this.dgv_Country.AllowUserToOrderColumns = true;
-            this.dgv_Country.AutoGenerateColumns = false;
             this.dgv_Country.BackgroundColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.dgv_Country.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.dgv_Country.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.Sunken;
@@ -69,6 +68,7 @@ namespace TELSATOR
             // 
             // _extender
             // 
+            this._extender.DataGridView = this.dgv_Country;
             this._extender.FilterFactoryType = GridViewExtensions.GridFilterFactoryType.DefaultGridFilterFactory;
             // 
             // frm_CountriesSearch

@@ -297,6 +297,7 @@ namespace TELSATOR
             // 
             // _extender
             // 
+            this._extender.DataGridView = this.dgv_CustomerStatement;
             ((GridViewExtensions.GridFilterFactories.DefaultGridFilterFactory)(this._extender.FilterFactory)).CreateDistinctGridFilters = true;
             ((GridViewExtensions.GridFilterFactories.DefaultGridFilterFactory)(this._extender.FilterFactory)).HorizontalButtonAlign = System.Drawing.ContentAlignment.MiddleRight;
             ((GridViewExtensions.GridFilterFactories.DefaultGridFilterFactory)(this._extender.FilterFactory)).TextBoxHeight = 15;

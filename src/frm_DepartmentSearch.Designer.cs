@@ -83,6 +83,10 @@ namespace TELSATOR
             this.dgv_Department.TabIndex = 22;
             this.dgv_Department.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_Department_CellDoubleClick);
             // 
+            // _extender
+            // 
+            this._extender.DataGridView = this.dgv_Department;
+            // 
             // frm_DepartmentSearch
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

@@ -876,7 +876,6 @@ namespace TELSATOR
             // 
             this.dgv_Expense.AllowUserToAddRows = false;
             this.dgv_Expense.AllowUserToDeleteRows = false;
-            this.dgv_Expense.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dgv_Expense.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Expense.Location = new System.Drawing.Point(7, 270);
             this.dgv_Expense.Name = "dgv_Expense";
@@ -897,7 +896,6 @@ namespace TELSATOR
             // 
             this.dgv_ExpenseFooter.AllowUserToAddRows = false;
             this.dgv_ExpenseFooter.AllowUserToDeleteRows = false;
-            this.dgv_ExpenseFooter.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dgv_ExpenseFooter.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_ExpenseFooter.Location = new System.Drawing.Point(7, 582);
             this.dgv_ExpenseFooter.Name = "dgv_ExpenseFooter";

@@ -1414,15 +1414,20 @@ namespace TELSATOR
         /// </summary>
         private void tab_MainTabControl_ControlRemoved(object sender, ControlEventArgs e)
         {
-            if (tab_MainTabControl.TabCount == 1)
+            // Mono has already taken the page out of TabCount here while its selection still
+            // points at it, so the new selection is made once the removal is done.
+            BeginInvoke(new MethodInvoker(delegate
             {
-                tab_MainTabControl.SelectedIndex = 0;
-            }
-            else
-            {
-                this.tab_MainTabControl.SelectedIndex = this.tab_MainTabControl.TabCount - 2;
-                TabPage TabSelected = this.tab_MainTabControl.SelectedTab;
-            }
+                if (tab_MainTabControl.TabCount <= 1)
+                {
+                    tab_MainTabControl.SelectedIndex = 0;
+                }
+                else
+                {
+                    this.tab_MainTabControl.SelectedIndex = this.tab_MainTabControl.TabCount - 1;
+                    TabPage TabSelected = this.tab_MainTabControl.SelectedTab;
+                }
+            }));
         }
 
         #endregion

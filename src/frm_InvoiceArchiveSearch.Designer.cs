@@ -798,7 +798,6 @@ namespace TELSATOR
             // 
             this.dgv_Invoices.AllowUserToAddRows = false;
             this.dgv_Invoices.AllowUserToDeleteRows = false;
-            this.dgv_Invoices.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dgv_Invoices.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Invoices.Location = new System.Drawing.Point(7, 297);
             this.dgv_Invoices.Name = "dgv_Invoices";
@@ -821,7 +820,6 @@ namespace TELSATOR
             // 
             this.dgv_InvoiceFooter.AllowUserToAddRows = false;
             this.dgv_InvoiceFooter.AllowUserToDeleteRows = false;
-            this.dgv_InvoiceFooter.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dgv_InvoiceFooter.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_InvoiceFooter.Location = new System.Drawing.Point(7, 589);
             this.dgv_InvoiceFooter.Name = "dgv_InvoiceFooter";

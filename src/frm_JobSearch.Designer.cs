@@ -634,7 +634,6 @@ namespace TELSATOR
             // 
             this.dgv_Jobs.AllowUserToAddRows = false;
             this.dgv_Jobs.AllowUserToDeleteRows = false;
-            this.dgv_Jobs.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dgv_Jobs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_Jobs.Location = new System.Drawing.Point(7, 236);
             this.dgv_Jobs.Name = "dgv_Jobs";

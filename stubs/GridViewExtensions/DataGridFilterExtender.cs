@@ -1,7 +1,8 @@
 // Stand-in for GridViewExtensions.DataGridFilterExtender: puts a row of filter boxes over the attached
 // DataGridView, one per visible bound column (a text box, or a drop-down of the column's distinct
 // values when the factory's CreateDistinctGridFilters is set), and filters the grid's bound
-// DataTable / DataView / BindingSource by RowFilter as the user types or picks.
+// DataTable / DataView / BindingSource by RowFilter as the user types or picks. A grid bound to a
+// BindingSource is bound afresh when that BindingSource's DataSource changes.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,6 +25,7 @@ namespace GridViewExtensions
         private DataView view;
         private string signature;
         private bool filling;
+        private bool resetting;
 
         public DataGridFilterExtender()
         {
@@ -54,6 +56,7 @@ namespace GridViewExtensions
                 grid = value;
                 signature = null;
                 if (grid != null) Hook(grid, true);
+                HookSource();
                 Rebuild(true);
             }
         }
@@ -105,6 +108,34 @@ namespace GridViewExtensions
 
         private void Grid_Changed(object sender, EventArgs e)
         {
+            if (resetting) return;
+            HookSource();
+            Rebuild(false);
+        }
+
+        /// <summary>Follows the BindingSource the grid is bound to from the moment it is set, window or not.</summary>
+        private void HookSource()
+        {
+            BindingSource bs = grid == null ? null : grid.DataSource as BindingSource;
+            if (bs == hookedSource) return;
+            if (hookedSource != null) hookedSource.DataSourceChanged -= Source_DataSourceChanged;
+            hookedSource = bs;
+            if (hookedSource != null) hookedSource.DataSourceChanged += Source_DataSourceChanged;
+        }
+
+        private void Source_DataSourceChanged(object sender, EventArgs e)
+        {
+            // Mono's grid keeps its old columns and rows when its BindingSource's DataSource changes, so it is bound afresh.
+            resetting = true;
+            try
+            {
+                grid.DataSource = null;
+                grid.DataSource = hookedSource;
+            }
+            finally
+            {
+                resetting = false;
+            }
             Rebuild(false);
         }
 
@@ -123,12 +154,6 @@ namespace GridViewExtensions
         {
             object source = grid.DataSource;
             BindingSource bs = source as BindingSource;
-            if (bs != hookedSource)
-            {
-                if (hookedSource != null) hookedSource.DataSourceChanged -= Grid_Changed;
-                hookedSource = bs;
-                if (hookedSource != null) hookedSource.DataSourceChanged += Grid_Changed;
-            }
             if (bs != null) return bs.List as DataView;
             DataTable table = source as DataTable;
             if (table != null) return table.DefaultView;

@@ -167,7 +167,9 @@ namespace TelsatorService
             return true;
         }
 
-        public TBL_Account SelectAccount(int id) { CheckSession(); return Store.Of<TBL_Account>().FirstOrDefault(a => a.GenInfoId == id); }
+        public TBL_Account SelectAccount(int id) { CheckSession(); return SelectAccountRow(id); }
+
+        static TBL_Account SelectAccountRow(int id) { return Store.Of<TBL_Account>().FirstOrDefault(a => a.GenInfoId == id); }
 
         public List<TBL_AccountContactNmbr> GetAccNumbr(int id) { CheckSession(); return Store.Of<AccountContactRow>().Where(r => r.GenInfoId == id).Select(r => r.Nmbr).OrderBy(n => n.Row_Id).ToList(); }
 

@@ -30,7 +30,8 @@ namespace TelsatorService
         #region Reports
         // Customer ledger (by the invoice-to account of a job): the opening balance, invoices not on
         // hold (incl. VAT) and refunds paid to a debtor are debits; receipts are credits (each line
-        // takes its amount, discount and loss; what no line takes is "on account"). Bank ledger: the
+        // takes its amount, discount and loss). A voucher's lines go to their jobs; what no line
+        // takes is a line of its own ("on account"). Bank ledger: the
         // opening balance, receipts into the bank and payments to it are debits; payments and
         // expenses paid from it are credits. Cancelled vouchers and inactive expenses count nothing.
 
@@ -43,29 +44,13 @@ namespace TelsatorService
             public decimal Debit, Credit, Received, Discount, Loss, Returned;
         }
 
-        static TBL_Account RptAcc(int? id) { return Store.Of<TBL_Account>().FirstOrDefault(a => a.GenInfoId == (id ?? 0)); }
-        static string RptName(int? id) { TBL_Account a = RptAcc(id); return a == null ? "" : a.FirstName; }
-        static TBL_Job RptJob(int? id) { return Store.Of<TBL_Job>().FirstOrDefault(j => j.JobId == (id ?? 0)); }
         static string RptJobRef(TBL_Job j) { return j == null ? "" : j.JobNumber ?? j.JobRef; }
         static string RptJobType(TBL_Job j) { return j == null ? "" : j.JobTypeDesc ?? new[] { "", "AIR", "LAND", "SEA" }[Math.Min(3, Math.Max(0, (int)(j.JobTypeID ?? 0)))]; }
-        static int RptInvoiceTo(TBL_Job j) { return j == null ? 0 : (j.InvoiceTo ?? 0) != 0 ? j.InvoiceTo.Value : j.GenInfoId ?? 0; }
-        static object RptDb(object v) { return v ?? DBNull.Value; }
-        static bool RptIn(DateTime? d, DateTime? from, DateTime? to)
-        {
-            return (from == null && to == null) || d.HasValue && (from == null || d.Value.Date >= from.Value.Date) && (to == null || d.Value.Date <= to.Value.Date);
-        }
-
-        /// <summary>A job's invoice total, with or without VAT.</summary>
-        static decimal RptInvAmount(int invId, bool incVat)
-        {
-            return Store.Of<TBL_InvoiceDetail>().Where(d => d.InvID == invId).Sum(d => !incVat ? d.InvAmount ?? 0
-                : d.InvAmtIncVAT.HasValue ? (decimal)d.InvAmtIncVAT.Value : (d.InvAmount ?? 0) + (decimal)(d.VATAmount ?? 0));
-        }
 
         /// <summary>Customer type filter: 1 regular, 0 non-regular, 2 any; accId 0 = every account.</summary>
         static bool RptCustOk(int id, int accId, int custType)
         {
-            TBL_Account a = RptAcc(id);
+            TBL_Account a = BillAcc(id);
             return a != null && (accId == 0 || id == accId) && (custType == 2 || (a.IsRegular == true) == (custType == 1));
         }
 
@@ -75,7 +60,7 @@ namespace TelsatorService
             List<RptLine> l = Store.Of<TBL_Account>().Where(a => (a.OpeningBalAmount ?? 0) != 0 && a.TypeId != 4 && a.TypeId != 5)
                 .Select(a => new RptLine { AccId = a.GenInfoId, Date = a.OpeningBalDt ?? DateTime.MinValue, Kind = "Opening balance", Debit = Math.Max(0, a.OpeningBalAmount.Value), Credit = Math.Max(0, -a.OpeningBalAmount.Value) }).ToList();
             foreach (TBL_Invoice i in Store.Of<TBL_Invoice>().Where(i => i.IsActive != false))
-                l.Add(new RptLine { AccId = RptInvoiceTo(RptJob(i.InvId)), JobId = i.InvId, Date = i.InvDate ?? DateTime.MinValue, Kind = "Invoice", Ref = i.InvNumber, Debit = RptInvAmount(i.InvId, true) });
+                l.Add(new RptLine { AccId = BillInvTo(BillJob(i.InvId)) ?? 0, JobId = i.InvId, Date = i.InvDate ?? DateTime.MinValue, Kind = "Invoice", Ref = i.InvNumber, Debit = BillMoney(i.InvId).Final });
             foreach (TBL_Receipt r in Store.Of<TBL_Receipt>().Where(r => r.IsCancelled != true))
             {
                 List<RptLine> rl = Store.Of<TBL_ReceiptDetail>().Where(d => d.RvId == r.RvId && d.IsCancelled != true).Select(d => new RptLine { JobId = d.JobId ?? 0, Received = d.Amount ?? 0, Discount = d.Discount ?? 0, Loss = d.Loss ?? 0 }).ToList();
@@ -88,8 +73,17 @@ namespace TelsatorService
                     l.Add(x);
                 }
             }
-            foreach (TBL_Payment p in Store.Of<TBL_Payment>().Where(p => p.IsCancelled != true && RptAcc(p.GenInfoId_PayToAccount) != null && RptAcc(p.GenInfoId_PayToAccount).TypeId == 2))
-                l.Add(new RptLine { AccId = p.GenInfoId_PayToAccount.Value, Date = p.PVDate ?? DateTime.MinValue, Kind = "Payment", Ref = p.PVRef, Returned = p.Amount ?? 0, Debit = p.Amount ?? 0 });
+            foreach (TBL_Payment p in Store.Of<TBL_Payment>().Where(p => p.IsCancelled != true && p.PaymentToTypeID == 2))
+            {
+                List<RptLine> pl = Store.Of<PaymentLine>().Where(x => x.PvId == p.PvId && x.Detail.IsCancelled != true).Select(x => new RptLine { JobId = x.Detail.JobId, Returned = x.Detail.Amount }).ToList();
+                decimal rest = (p.Amount ?? 0) - pl.Sum(x => x.Returned);
+                if (rest != 0 || pl.Count == 0) pl.Add(new RptLine { Returned = rest });
+                foreach (RptLine x in pl)
+                {
+                    x.AccId = p.GenInfoId_PayToAccount ?? 0; x.Date = p.PVDate ?? DateTime.MinValue; x.Kind = "Payment"; x.Ref = p.PVRef; x.Debit = x.Returned;
+                    l.Add(x);
+                }
+            }
             return l.Where(x => x.AccId != 0 && (to == null || x.Date.Date <= to.Value.Date)).ToList();
         }
 
@@ -97,7 +91,7 @@ namespace TelsatorService
         static List<KeyValuePair<int, decimal>> RptBalances(int accId, int custType, DateTime? to)
         {
             return RptCustomerLedger(to).Where(x => RptCustOk(x.AccId, accId, custType)).GroupBy(x => x.AccId)
-                .Select(g => new KeyValuePair<int, decimal>(g.Key, g.Sum(x => x.Debit - x.Credit))).Where(b => b.Value != 0).OrderBy(b => RptName(b.Key)).ToList();
+                .Select(g => new KeyValuePair<int, decimal>(g.Key, g.Sum(x => x.Debit - x.Credit))).Where(b => b.Value != 0).OrderBy(b => BillAccName(b.Key)).ToList();
         }
 
         /// <summary>Outstanding lines: one per customer and job (invoice less what was received, discounted,
@@ -112,31 +106,20 @@ namespace TelsatorService
                     return new RptLine { AccId = m.AccId, JobId = m.JobId, Date = m.Date, Kind = m.Kind, Ref = m.Ref, Debit = g.Sum(x => x.Debit), Credit = g.Sum(x => x.Credit),
                         Received = g.Sum(x => x.Received), Discount = g.Sum(x => x.Discount), Loss = g.Sum(x => x.Loss), Returned = g.Sum(x => x.Returned) };
                 })
-                .Where(x => x.Debit != x.Credit && (from == null || x.Date.Date >= from.Value.Date)).OrderBy(x => RptName(x.AccId)).ThenBy(x => x.Date).ToList();
+                .Where(x => x.Debit != x.Credit && (from == null || x.Date.Date >= from.Value.Date)).OrderBy(x => BillAccName(x.AccId)).ThenBy(x => x.Date).ToList();
         }
 
         /// <summary>Per account: a "Balance b/f" line when from is set, then each line from then on with
         /// its running balance; row(account, line, balance) gives the cells.</summary>
         static void RptStatement(DataTable t, IEnumerable<RptLine> lines, DateTime? from, Func<int, RptLine, decimal, object[]> row)
         {
-            foreach (IGrouping<int, RptLine> g in lines.GroupBy(x => x.AccId).OrderBy(g => RptName(g.Key)))
+            foreach (IGrouping<int, RptLine> g in lines.GroupBy(x => x.AccId).OrderBy(g => BillAccName(g.Key)))
             {
                 decimal bal = from == null ? 0 : g.Where(x => x.Date.Date < from.Value.Date).Sum(x => x.Debit - x.Credit);
                 List<RptLine> rest = g.Where(x => from == null || x.Date.Date >= from.Value.Date).OrderBy(x => x.Date).ToList();
                 if (from != null && (bal != 0 || rest.Count > 0)) t.Rows.Add(row(g.Key, new RptLine { Date = from.Value, Kind = "Balance b/f" }, bal));
                 foreach (RptLine x in rest) t.Rows.Add(row(g.Key, x, bal += x.Debit - x.Credit));
             }
-        }
-
-        /// <summary>An account's first phone ('P'), mobile ('M') or fax ('F') number, default first.</summary>
-        string RptContact(int id, char type)
-        {
-            try
-            {
-                TBL_AccountContactNmbr c = GetAccNumbr(id).Where(m => m.ConatctType == type).OrderByDescending(m => m.IsDefault == true).ThenBy(m => m.Row_Id).FirstOrDefault();
-                return c == null ? "" : c.ContactNmbr;
-            }
-            catch (NotImplementedException) { return ""; }
         }
 
         /// <summary>Outstanding balances on [2] (Summarized: [0] AccId, [1] CustType, [2] To). The grid
@@ -149,8 +132,8 @@ namespace TelsatorService
                 "Fax" + s + "no", typeof(string), "Balance", typeof(decimal), "Followup" + s + "by", typeof(string), "CustomerId", typeof(int), "Email", typeof(bool));
             foreach (KeyValuePair<int, decimal> b in RptBalances(IntArg(obj, 0), IntArg(obj, 1, 2), DateArg(obj, 2)))
             {
-                TBL_Account a = RptAcc(b.Key);
-                t.Rows.Add(a.FirstName, RptContact(a.GenInfoId, 'P'), RptContact(a.GenInfoId, 'M'), RptContact(a.GenInfoId, 'F'), b.Value, a.FollowUpBy, a.GenInfoId, !string.IsNullOrWhiteSpace(a.Email));
+                TBL_Account a = BillAcc(b.Key);
+                t.Rows.Add(a.FirstName, ContactOf(a.GenInfoId, 'P'), ContactOf(a.GenInfoId, 'M'), ContactOf(a.GenInfoId, 'F'), b.Value, a.FollowUpBy, a.GenInfoId, !string.IsNullOrWhiteSpace(a.Email));
             }
             return ToBytes(t);
         }
@@ -166,8 +149,8 @@ namespace TelsatorService
                 "Returned", typeof(decimal), "Balance", typeof(decimal));
             foreach (RptLine x in RptOutstanding(IntArg(obj, 0), IntArg(obj, 1, 2), IntArg(obj, 6) == 1 ? DateArg(obj, 2) : null, DateArg(obj, 3)))
             {
-                TBL_Job j = x.JobId == 0 ? null : RptJob(x.JobId);
-                t.Rows.Add(RptName(x.AccId), x.AccId, x.Date, x.Kind, x.Ref, RptDb(j == null ? null : j.JobDate), RptJobRef(j), x.Debit - x.Returned,
+                TBL_Job j = x.JobId == 0 ? null : BillJob(x.JobId);
+                t.Rows.Add(BillAccName(x.AccId), x.AccId, x.Date, x.Kind, x.Ref, BillCell(j == null ? null : j.JobDate), RptJobRef(j), x.Debit - x.Returned,
                     x.Received, x.Discount + (loss ? 0 : x.Loss), x.Loss, x.Returned, x.Debit - x.Credit);
             }
             if (!loss) t.Columns.Remove("Loss");
@@ -183,7 +166,7 @@ namespace TelsatorService
             DataTable t = NewTable("StatementOfAccount", "CustomerName", typeof(string), "CustomerId", typeof(int), "Date", typeof(DateTime), "Type", typeof(string), "Ref", typeof(string),
                 "Job_ref", typeof(string), "Cheque_no", typeof(string), "Debit", typeof(decimal), "Credit", typeof(decimal), "Balance", typeof(decimal));
             RptStatement(t, RptCustomerLedger(DateArg(obj, 3)).Where(x => RptCustOk(x.AccId, accId, custType)), IntArg(obj, 6) == 1 ? DateArg(obj, 2) : null,
-                (a, x, bal) => new object[] { RptName(a), a, x.Date == DateTime.MinValue ? (object)DBNull.Value : x.Date, x.Kind, x.Ref, RptJobRef(x.JobId == 0 ? null : RptJob(x.JobId)), x.Cheque, x.Debit, x.Credit, bal });
+                (a, x, bal) => new object[] { BillAccName(a), a, x.Date == DateTime.MinValue ? (object)DBNull.Value : x.Date, x.Kind, x.Ref, RptJobRef(x.JobId == 0 ? null : BillJob(x.JobId)), x.Cheque, x.Debit, x.Credit, bal });
             return ToBytes(t);
         }
 
@@ -192,7 +175,7 @@ namespace TelsatorService
         {
             CheckSession();
             return RptBalances(0, 2, DateArg(new List<string> { DateTo }, 0))
-                .Select(b => new sp_OutStandingStmtSummarizedResult { CustomerId = b.Key, Invoice_to = RptName(b.Key), Email = !string.IsNullOrWhiteSpace(RptAcc(b.Key).Email) }).ToList();
+                .Select(b => new sp_OutStandingStmtSummarizedResult { CustomerId = b.Key, Invoice_to = BillAccName(b.Key), Email = !string.IsNullOrWhiteSpace(BillAcc(b.Key).Email) }).ToList();
         }
 
         /// <summary>Customers with outstanding lines between the dates, one row per line (frmCustomerList groups them).</summary>
@@ -201,7 +184,7 @@ namespace TelsatorService
             CheckSession();
             List<string> d = new List<string> { DateFrom, DateTo };
             return RptOutstanding(0, 2, DateArg(d, 0), DateArg(d, 1))
-                .Select(x => new sp_GetAllOutStandingStmtDetailedResult { CustomerId = x.AccId, Customer = RptName(x.AccId), Email = !string.IsNullOrWhiteSpace(RptAcc(x.AccId).Email) }).ToList();
+                .Select(x => new sp_GetAllOutStandingStmtDetailedResult { CustomerId = x.AccId, Customer = BillAccName(x.AccId), Email = !string.IsNullOrWhiteSpace(BillAcc(x.AccId).Email) }).ToList();
         }
 
         /// <summary>Expenses: [0] title, [1] dated 0/1, [2,3] from/to, [4] JobTypeId, [5] JobId, [6] pay type
@@ -217,14 +200,14 @@ namespace TelsatorService
                 "Cheque_date", typeof(DateTime), "Exp_amount", typeof(decimal), "Remarks", typeof(string));
             foreach (TBL_JobExpense e in Store.Of<TBL_JobExpense>().Where(e => e.InActive != true).OrderBy(e => e.JExpDate))
             {
-                TBL_Job j = RptJob(e.JobID);
-                TBL_Account pa = RptAcc(e.GenInfoID_AccountName);
+                TBL_Job j = BillJob(e.JobID);
+                TBL_Account pa = BillAcc(e.GenInfoID_AccountName);
                 int pt = pa != null ? pa.TypeId ?? 0 : e.JobExpPayTypeID ?? 0;
-                if (j == null || !RptIn(e.JExpDate, from, to) || (jobType != 0 && j.JobTypeID != jobType) || (jobId != 0 && j.JobId != jobId) || (payType != 0 && pt != payType)
+                if (j == null || !BillDates(e.JExpDate, from, to) || (jobType != 0 && j.JobTypeID != jobType) || (jobId != 0 && j.JobId != jobId) || (payType != 0 && pt != payType)
                     || (payAcc != 0 && e.GenInfoID_AccountName != payAcc) || (head != 0 && e.JobIncTypeID != head) || (cust != 0 && j.GenInfoId != cust && j.InvoiceTo != cust)) continue;
                 TBL_AccountType at = Store.Of<TBL_AccountType>().FirstOrDefault(x => x.TypeId == pt);
-                t.Rows.Add(obj != null && obj.Count > 0 ? obj[0] : "", RptJobType(j), RptDb(j.JobDate), RptJobRef(j), RptName(j.GenInfoId), RptDb(e.JExpDate), e.JobIncTypeDesc,
-                    at != null && pt != 0 ? at.TypeName : e.TypeName, pa != null ? pa.FirstName : e.ExpenseAccountName, e.ChequeNo, RptDb(e.ChequeDate), e.ExpAmount ?? 0, e.Remarks);
+                t.Rows.Add(obj != null && obj.Count > 0 ? obj[0] : "", RptJobType(j), BillCell(j.JobDate), RptJobRef(j), BillAccName(j.GenInfoId), BillCell(e.JExpDate), e.JobIncTypeDesc,
+                    at != null && pt != 0 ? at.TypeName : e.TypeName, pa != null ? pa.FirstName : e.ExpenseAccountName, e.ChequeNo, BillCell(e.ChequeDate), e.ExpAmount ?? 0, e.Remarks);
             }
             return ToBytes(t);
         }
@@ -238,12 +221,12 @@ namespace TelsatorService
             int acc = IntArg(obj, 2);
             DataTable t = NewTable("Markup", "Customer", typeof(string), "Job_type", typeof(string), "Job_date", typeof(DateTime), "Job_ref", typeof(string), "Inv_date", typeof(DateTime),
                 "Inv_ref", typeof(string), "Inv_amount", typeof(decimal), "Exp_amount", typeof(decimal), "Markup", typeof(decimal));
-            foreach (TBL_Invoice i in Store.Of<TBL_Invoice>().Where(i => i.IsActive != false && RptIn(i.InvDate, from, to)).OrderBy(i => i.InvDate))
+            foreach (TBL_Invoice i in Store.Of<TBL_Invoice>().Where(i => i.IsActive != false && BillDates(i.InvDate, from, to)).OrderBy(i => i.InvDate))
             {
-                TBL_Job j = RptJob(i.InvId);
-                if (j == null || (acc != 0 && RptInvoiceTo(j) != acc && j.GenInfoId != acc)) continue;
-                decimal inv = RptInvAmount(i.InvId, false), exp = Store.Of<TBL_JobExpense>().Where(e => e.JobID == j.JobId && e.InActive != true).Sum(e => e.ExpAmount ?? 0);
-                t.Rows.Add(RptName(RptInvoiceTo(j)), RptJobType(j), RptDb(j.JobDate), RptJobRef(j), RptDb(i.InvDate), i.InvNumber, inv, exp, inv - exp);
+                TBL_Job j = BillJob(i.InvId);
+                if (j == null || (acc != 0 && BillInvTo(j) != acc && j.GenInfoId != acc)) continue;
+                BillFigures f = BillMoney(j.JobId);
+                t.Rows.Add(BillAccName(BillInvTo(j)), RptJobType(j), BillCell(j.JobDate), RptJobRef(j), BillCell(i.InvDate), i.InvNumber, f.InvAmt, f.Exp, f.InvAmt - f.Exp);
             }
             return ToBytes(t);
         }
@@ -257,58 +240,24 @@ namespace TelsatorService
             List<RptLine> l = Store.Of<TBL_Account>().Where(a => a.TypeId == 4 && (a.OpeningBalAmount ?? 0) != 0)
                 .Select(a => new RptLine { AccId = a.GenInfoId, Date = a.OpeningBalDt ?? DateTime.MinValue, Kind = "Opening balance", Debit = Math.Max(0, a.OpeningBalAmount.Value), Credit = Math.Max(0, -a.OpeningBalAmount.Value) }).ToList();
             foreach (TBL_Receipt r in Store.Of<TBL_Receipt>().Where(r => r.IsCancelled != true))
-                l.Add(new RptLine { AccId = r.GenInfoId_RvAccount ?? 0, Date = r.RVDate ?? DateTime.MinValue, Kind = "Receipt", Ref = r.RVRef, Cheque = r.ChequeNo, Note = RptName(r.GenInfoId_RvInvoiceTo), Debit = r.Amount ?? 0 });
+                l.Add(new RptLine { AccId = r.GenInfoId_RvAccount ?? 0, Date = r.RVDate ?? DateTime.MinValue, Kind = "Receipt", Ref = r.RVRef, Cheque = r.ChequeNo, Note = BillAccName(r.GenInfoId_RvInvoiceTo), Debit = r.Amount ?? 0 });
             foreach (TBL_Payment p in Store.Of<TBL_Payment>().Where(p => p.IsCancelled != true))
             {
                 string chq = string.Join(", ", Store.Of<TBL_PaymentChqDetail>().Where(c => c.PvId == p.PvId && c.IsChqCancelled != true).Select(c => c.ChequeNo));
-                l.Add(new RptLine { AccId = p.GenInfoId_PayModeAccount ?? 0, Date = p.PVDate ?? DateTime.MinValue, Kind = "Payment", Ref = p.PVRef, Cheque = chq, Note = RptName(p.GenInfoId_PayToAccount), Credit = p.Amount ?? 0 });
-                l.Add(new RptLine { AccId = p.GenInfoId_PayToAccount ?? 0, Date = p.PVDate ?? DateTime.MinValue, Kind = "Payment", Ref = p.PVRef, Cheque = chq, Note = RptName(p.GenInfoId_PayModeAccount), Debit = p.Amount ?? 0 });
+                l.Add(new RptLine { AccId = p.GenInfoId_PayModeAccount ?? 0, Date = p.PVDate ?? DateTime.MinValue, Kind = "Payment", Ref = p.PVRef, Cheque = chq, Note = BillAccName(p.GenInfoId_PayToAccount), Credit = p.Amount ?? 0 });
+                l.Add(new RptLine { AccId = p.GenInfoId_PayToAccount ?? 0, Date = p.PVDate ?? DateTime.MinValue, Kind = "Payment", Ref = p.PVRef, Cheque = chq, Note = BillAccName(p.GenInfoId_PayModeAccount), Debit = p.Amount ?? 0 });
             }
             foreach (TBL_JobExpense e in Store.Of<TBL_JobExpense>().Where(e => e.InActive != true && e.IsChqCancelled != true))
-                l.Add(new RptLine { AccId = e.GenInfoID_AccountName ?? 0, Date = e.JExpDate ?? DateTime.MinValue, Kind = "Expense", Ref = RptJobRef(RptJob(e.JobID)), Cheque = e.ChequeNo, Note = e.JobIncTypeDesc, Credit = e.ExpAmount ?? 0 });
+                l.Add(new RptLine { AccId = e.GenInfoID_AccountName ?? 0, Date = e.JExpDate ?? DateTime.MinValue, Kind = "Expense", Ref = RptJobRef(BillJob(e.JobID)), Cheque = e.ChequeNo, Note = e.JobIncTypeDesc, Credit = e.ExpAmount ?? 0 });
             DataTable t = NewTable("BankStmt", "Account_name", typeof(string), "Date", typeof(DateTime), "Type", typeof(string), "Ref", typeof(string), "Cheque_no", typeof(string),
                 "Particulars", typeof(string), "Debit", typeof(decimal), "Credit", typeof(decimal), "Balance", typeof(decimal));
-            RptStatement(t, l.Where(x => RptAcc(x.AccId) != null && RptAcc(x.AccId).TypeId == 4 && (acc == 0 || x.AccId == acc) && (to == null || x.Date.Date <= to.Value.Date)), from,
-                (a, x, bal) => new object[] { RptName(a), x.Date == DateTime.MinValue ? (object)DBNull.Value : x.Date, x.Kind, x.Ref, x.Cheque, x.Note, x.Debit, x.Credit, bal });
+            RptStatement(t, l.Where(x => BillAcc(x.AccId) != null && BillAcc(x.AccId).TypeId == 4 && (acc == 0 || x.AccId == acc) && (to == null || x.Date.Date <= to.Value.Date)), from,
+                (a, x, bal) => new object[] { BillAccName(a), x.Date == DateTime.MinValue ? (object)DBNull.Value : x.Date, x.Kind, x.Ref, x.Cheque, x.Note, x.Debit, x.Credit, bal });
             return ToBytes(t);
         }
 
-        /// <summary>Cheques used in expenses, payments or cancelled: [0] TopN, [1] bank account, [2] used in
-        /// text ("" = all), [3,4] cheque date, [5,6] add date, [7,8] edit date, [9] cheque no. 15 columns
-        /// read by position, then 2 hidden (GenInfoId, Row id).</summary>
-        public byte[] GetChequeInUseReports(List<string> param)
-        {
-            CheckSession();
-            int top = IntArg(param, 0, 100), acc = IntArg(param, 1);
-            string usedIn = param != null && param.Count > 2 ? param[2] ?? "" : "", chq = param != null && param.Count > 9 ? (param[9] ?? "").Trim() : "";
-            List<object[]> rows = new List<object[]>();
-            foreach (TBL_JobExpense e in Store.Of<TBL_JobExpense>().Where(e => !string.IsNullOrWhiteSpace(e.ChequeNo)))
-            {
-                TBL_Job j = RptJob(e.JobID);
-                rows.Add(new object[] { RptAcc(e.GenInfoID_AccountName) != null ? RptName(e.GenInfoID_AccountName) : e.ExpenseAccountName, RptDb(e.ChequeDate), e.ChequeNo, RptDb(e.ExpAmount),
-                    RptDb(j == null ? null : j.JobDate), RptJobRef(j), DBNull.Value, "", RptName(j == null ? null : j.GenInfoId), e.JobIncTypeDesc, "Expense",
-                    e.AddBy, RptDb(e.AddDT), e.EditBy, RptDb(e.EditDT), e.GenInfoID_AccountName ?? 0, e.JobExpenseId ?? 0 });
-            }
-            foreach (TBL_PaymentChqDetail c in Store.Of<TBL_PaymentChqDetail>())
-            {
-                TBL_Payment p = Store.Of<TBL_Payment>().FirstOrDefault(x => x.PvId == c.PvId);
-                if (p != null)
-                    rows.Add(new object[] { RptName(p.GenInfoId_PayModeAccount), RptDb(c.ChequeDate), c.ChequeNo, RptDb(c.Amount), DBNull.Value, "", RptDb(p.PVDate), p.PVRef, "",
-                        RptName(p.GenInfoId_PayToAccount), "Payment", p.Addby, RptDb(p.AddDt), p.EditBy, RptDb(p.EditDt), p.GenInfoId_PayModeAccount ?? 0, c.Row_Id });
-            }
-            foreach (TBL_CancelledCheque c in Store.Of<TBL_CancelledCheque>())
-                rows.Add(new object[] { RptName(c.GenInfoId), RptDb(c.CancelDt), c.ChequeNo, DBNull.Value, DBNull.Value, "", DBNull.Value, "", "", c.Remarks, "Cancelled",
-                    c.AddBy, RptDb(c.AddDt), c.EditBy, RptDb(c.EditDt), c.GenInfoId, c.CancelChequeId });
-            DataTable t = NewTable("ChequeInUse", "Account name", typeof(string), "Cheque date", typeof(DateTime), "Cheque no", typeof(string), "Cheque amount", typeof(decimal),
-                "Job date", typeof(DateTime), "Job no", typeof(string), "PV date", typeof(DateTime), "PV ref", typeof(string), "Customer", typeof(string), "Paid to", typeof(string),
-                "Used in", typeof(string), "Add by", typeof(string), "Add date", typeof(DateTime), "Edit by", typeof(string), "Edit date", typeof(DateTime), "GenInfoId", typeof(int), "Row id", typeof(int));
-            foreach (object[] r in rows.Where(r => (acc == 0 || (int)r[15] == acc) && (usedIn == "" || SameText((string)r[10], usedIn))
-                    && RptIn(r[1] as DateTime?, DateArg(param, 3), DateArg(param, 4)) && RptIn(r[12] as DateTime?, DateArg(param, 5), DateArg(param, 6))
-                    && RptIn(r[14] as DateTime?, DateArg(param, 7), DateArg(param, 8)) && (chq == "" || Convert.ToString(r[2]).IndexOf(chq, StringComparison.OrdinalIgnoreCase) >= 0))
-                .OrderBy(r => (string)r[0]).ThenBy(r => r[1] as DateTime?).Take(top > 0 ? top : int.MaxValue))
-                t.Rows.Add(r);
-            return ToBytes(t);
-        }
+        /// <summary>Cheques in use (frm_Cheques_In_Use): the table the payments area builds.</summary>
+        public byte[] GetChequeInUseReports(List<string> param) { CheckSession(); return ChequesInUseTable(param); }
         #endregion
     }
 }

@@ -346,6 +346,31 @@ namespace TelsatorService
             return rows;
         }
 
+        /// <summary>Audit rows of an invoice or proforma save, written before the save: "Add" for a new
+        /// one; else one "Edit" row per changed header field, per changed line (SubKey1 = the account)
+        /// and for a new invoice-to. PrimaryKey = the invoice number.</summary>
+        static bool BillAudit(string area, int invId, object oldInv, object newInv, TBL_Job job, IEnumerable<TBL_InvoiceDetail> oldLines, IEnumerable<TBL_InvoiceDetail> newLines)
+        {
+            string who = BillUser();
+            TBL_Job j = BillJob(invId) ?? new TBL_Job();
+            string key = (string)newInv.GetType().GetProperty("InvNumber").GetValue(oldInv ?? newInv, null);
+            if (oldInv == null) { Store.Audit(area, key, j.JobNumber, "Job", "Add", "InvNumber", "", key, who); return true; }
+            Store.AuditChanges(area, key, j.JobNumber, "Job", oldInv, newInv, who, "AddDT", "EditDT", "AddBy", "EditBy", "InvAddByID", "InvEditByID", "InvPrefix", "InvRef", "InvNumber", "IsInvoiceCreated");
+            List<TBL_InvoiceDetail> olds = oldLines.ToList(), news = (newLines ?? new List<TBL_InvoiceDetail>()).ToList();
+            Func<short, string> acc = id => Store.Of<TBL_JobIncomeAccount>().Where(x => x.JobIncTypeID == id).Select(x => x.JobIncTypeDesc).FirstOrDefault() ?? id.ToString();
+            foreach (TBL_InvoiceDetail d in news)
+            {
+                TBL_InvoiceDetail o = olds.FirstOrDefault(x => x.JobIncTypeID == d.JobIncTypeID);
+                if (o == null) Store.Audit(area, key, acc(d.JobIncTypeID), "Account", "Add", "InvAmount", "", d.InvAmount, who);
+                else Store.AuditChanges(area, key, acc(d.JobIncTypeID), "Account", o, d, who, "InvID");
+            }
+            foreach (TBL_InvoiceDetail o in olds.Where(o => !news.Any(d => d.JobIncTypeID == o.JobIncTypeID)))
+                Store.Audit(area, key, acc(o.JobIncTypeID), "Account", "Delete", "InvAmount", o.InvAmount, "", who);
+            if (job != null && job.InvoiceTo > 0 && job.InvoiceTo != BillInvTo(j))
+                Store.Audit(area, key, j.JobNumber, "Job", "Edit", "Invoice to", BillAccName(BillInvTo(j)), BillAccName(job.InvoiceTo), who);
+            return true;
+        }
+
         #endregion
     }
 }

@@ -11,10 +11,6 @@ namespace TelsatorService
 {
     public partial class PCFS
     {
-        /// <summary>The payments area adds the payment vouchers (not cancelled) that pay a job:
-        /// PvRef, pay-to name and amount. Without it a job lists no payments.</summary>
-        static partial void PaymentsOfJob(int jobId, List<JobPayment> payments);
-
         static TBL_Invoice InvoiceOfJob(int jobId) { return Store.Of<TBL_Invoice>().FirstOrDefault(i => i.InvId == jobId); }
 
         static bool JobInvoiced(TBL_Job j) { return InvoiceOfJob(j.JobId) != null || j.Invoiced == true; }
@@ -206,12 +202,19 @@ namespace TelsatorService
             }).ToList();
         }
 
+        /// <summary>The job's payment lines (Payments.cs) on vouchers that are not cancelled.</summary>
+        static IEnumerable<KeyValuePair<TBL_PaymentDetail, TBL_Payment>> PaymentsOfJob(int jobId)
+        {
+            return from l in Store.Of<PaymentLine>()
+                   join p in Store.Of<TBL_Payment>() on l.PvId equals p.PvId
+                   where l.Detail.JobId == jobId && l.Detail.IsCancelled != true && p.IsCancelled != true
+                   select new KeyValuePair<TBL_PaymentDetail, TBL_Payment>(l.Detail, p);
+        }
+
         public List<JobPayment> GetPaymentForJob(int jobid)
         {
             CheckSession();
-            List<JobPayment> l = new List<JobPayment>();
-            PaymentsOfJob(jobid, l);
-            return l;
+            return PaymentsOfJob(jobid).Select(p => new JobPayment { PvRef = p.Value.PVRef, PaidTo = AccountNameOf(p.Value.GenInfoId_PayToAccount), Amount = p.Key.Amount }).ToList();
         }
     }
 }

@@ -334,6 +334,28 @@ namespace TelsatorService
             return ToBytes(t);
         }
 
+        /// <summary>Audit rows of a voucher edit, written before the save: one "Edit" row per changed
+        /// field, line amount and cheque (SubKey1 = PvId, which frm_PaymentAuditTrial looks up).</summary>
+        static bool PayAudit(TBL_Payment p, List<TBL_PaymentDetail> pd, List<TBL_PaymentChqDetail> pc)
+        {
+            string who = BillUser(), sub = p.PvId.ToString();
+            TBL_Payment old = Store.Of<TBL_Payment>().FirstOrDefault(x => x.PvId == p.PvId);
+            string key = old == null ? p.PVRef : old.PVRef;
+            if (old == null) { Store.Audit("Payment", key, sub, "PvId", "Add", "PVRef", "", key, who); return true; }
+            Store.AuditChanges("Payment", key, sub, "PvId", old, p, who, "AddDt", "EditDt", "Addby", "EditBy", "PVAddByID", "PVEditByID", "PaymentToTypeID");
+            List<PaymentLine> olds = Store.Of<PaymentLine>().Where(l => l.PvId == p.PvId).ToList();
+            foreach (TBL_PaymentDetail d in pd ?? new List<TBL_PaymentDetail>())
+            {
+                PaymentLine o = olds.FirstOrDefault(l => l.Detail.JobId == d.JobId && l.Detail.JobIncTypeID == d.JobIncTypeID);
+                if (o == null || o.Detail.Amount != d.Amount)
+                    Store.Audit("Payment", key, sub, "PvId", o == null ? "Add" : "Edit", "Amount " + (BillJob(d.JobId) ?? new TBL_Job()).JobNumber, o == null ? null : (object)o.Detail.Amount, d.Amount, who);
+            }
+            foreach (TBL_PaymentChqDetail c in pc ?? new List<TBL_PaymentChqDetail>())
+                Store.AuditChanges("Payment", key, sub, "Cheque " + c.ChequeNo, Store.Of<TBL_PaymentChqDetail>().FirstOrDefault(x => x.PvId == p.PvId && x.Row_Id == c.Row_Id && c.Row_Id != 0) ?? new TBL_PaymentChqDetail(),
+                    c, who, "PvId", "Row_Id", "IsActive");
+            return true;
+        }
+
         #endregion
     }
 }

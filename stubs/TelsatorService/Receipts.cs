@@ -33,13 +33,13 @@ namespace TelsatorService
         public bool SaveReceipt(TBL_Receipt r, List<TBL_ReceiptDetail> rdetail)
         {
             CheckSession();
-            TBL_Receipt old = SelectReceipt(r.RvId);
-            if (old != null) CopyInto(r, old); else Store.Of<TBL_Receipt>().Add(old = r);
+            // frm_Receipt sends the whole receipt for edits too (the one it loaded, changed).
+            Store.Upsert<TBL_Receipt>(x => x.RvId == r.RvId, r);
             Store.Of<TBL_ReceiptDetail>().RemoveAll(d => d.RvId == r.RvId);
             foreach (TBL_ReceiptDetail d in rdetail ?? new List<TBL_ReceiptDetail>())
             {
                 d.RvId = r.RvId;
-                if (old.IsCancelled == true) d.IsCancelled = true;
+                if (r.IsCancelled == true) d.IsCancelled = true;
                 Store.Of<TBL_ReceiptDetail>().Add(d);
             }
             return true;
@@ -142,6 +142,22 @@ namespace TelsatorService
                 }
             }
             return ToBytes(t);
+        }
+
+        /// <summary>Audit rows of a receipt save, written before the save: "Add" for a new one; else one
+        /// "Edit" row per changed field and per changed line (SubKey1 = the job). PrimaryKey = RV ref.</summary>
+        static bool RcptAudit(TBL_Receipt r, List<TBL_ReceiptDetail> rd)
+        {
+            string who = BillUser();
+            TBL_Receipt old = Store.Of<TBL_Receipt>().FirstOrDefault(x => x.RvId == r.RvId);
+            string key = old == null ? r.RVRef : old.RVRef;
+            if (old == null) { Store.Audit("Receipt", key, r.RvId.ToString(), "RvId", "Add", "RVRef", "", key, who); return true; }
+            Store.AuditChanges("Receipt", key, r.RvId.ToString(), "RvId", old, r, who, "AddDT", "EditDT", "AddBy", "EditBy", "RVAddByID", "RVEditByID");
+            List<TBL_ReceiptDetail> olds = Store.Of<TBL_ReceiptDetail>().Where(d => d.RvId == r.RvId).ToList();
+            foreach (TBL_ReceiptDetail d in rd ?? new List<TBL_ReceiptDetail>())
+                Store.AuditChanges("Receipt", key, (BillJob(d.JobId) ?? new TBL_Job()).JobNumber, "Job", olds.FirstOrDefault(o => o.JobId == d.JobId) ?? new TBL_ReceiptDetail(), d, who,
+                    "AddDt", "EditDt", "AddBy", "EditBy", "RvId", "IsInvoiced");
+            return true;
         }
 
         #endregion

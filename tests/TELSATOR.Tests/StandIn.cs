@@ -19,6 +19,9 @@ namespace TELSATOR.Tests
     {
         private readonly Process service;
 
+        /// <summary>The program's main window, shown, as after sign-in.</summary>
+        public frm_Home Home;
+
         public StandIn()
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
@@ -29,6 +32,8 @@ namespace TELSATOR.Tests
             for (int i = 0; i < 100 && !Listening(); i++)
                 Thread.Sleep(200);
             Assert.Equal(DialogResult.OK, Ui.SignIn("admin", "admin").DialogResult);
+            Home = new frm_Home();
+            Home.Show();
         }
 
         private static bool Listening()
@@ -62,6 +67,17 @@ namespace TELSATOR.Tests
             Get<CheckBox>(login, "chk_SavePwd").Checked = false;
             Click(login, "btn_Login_Click");
             return login;
+        }
+
+        /// <summary>
+        /// In a search dialog: finds the grid row whose column holds the value and double-clicks it.
+        /// </summary>
+        public static void Pick(Form dialog, string grid, string column, object value, string handler)
+        {
+            DataGridView dgv = Get<DataGridView>(dialog, grid);
+            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[column].Value, value));
+            dialog.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(dialog, new object[] { dgv, new DataGridViewCellEventArgs(0, row.Index) });
         }
 
         public static T Get<T>(object form, string field)
