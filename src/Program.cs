@@ -11,6 +11,9 @@ namespace TELSATOR
         [STAThread]
         static void Main()
         {
+            // Mono's WCF client can wait out its whole send timeout when called on a thread that
+            // holds the WinForms synchronization context; nothing here posts through it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             using (frm_Login login = new frm_Login())

@@ -386,7 +386,7 @@ namespace TELSATOR
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.AutoSize = true;
+            // AutoSize stays off: under Mono an auto-sized, maximized MDI child resizes itself without end.
             this.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.ClientSize = new System.Drawing.Size(1138, 634);
             this.Controls.Add(this.pnl_Footer);

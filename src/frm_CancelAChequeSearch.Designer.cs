@@ -262,6 +262,7 @@ namespace TELSATOR
             // 
             // dgv_Cheques
             // 
+            this.dgv_Cheques.AllowUserToAddRows = false;
             this.dgv_Cheques.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
@@ -290,6 +291,10 @@ namespace TELSATOR
             this.pnl_RowNo.Name = "pnl_RowNo";
             this.pnl_RowNo.Size = new System.Drawing.Size(180, 35);
             this.pnl_RowNo.TabIndex = 23;
+            // 
+            // _extender
+            // 
+            this._extender.DataGridView = this.dgv_Cheques;
             // 
             // frm_CancelAChequeSearch
             // 

@@ -1025,7 +1025,8 @@ namespace TELSATOR
                         // The flag is stored as 0 or 1 and read back with Convert.ToBoolean when
                         // the batch is built.
                         dgv_AllExpense["IsChqCancelled", AddRowIndex].Value = Convert.ToInt32(IsChqCancelled);
-                        dgv_AllExpense["InActive", AddRowIndex].Value = 0;
+                        // Mono's grid finds a column only by its name's exact case.
+                        dgv_AllExpense["Inactive", AddRowIndex].Value = 0;
                         dgv_AllExpense["IsExpensePaid", AddRowIndex].Value = 0;
                         dgv_AllExpense["JobIncTypeID", AddRowIndex].Value = jobref_Val;
                         dgv_AllExpense["GenInfoID", AddRowIndex].Value = accname_Val;

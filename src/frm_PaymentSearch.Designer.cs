@@ -777,6 +777,7 @@ namespace TELSATOR
             // 
             // dgv_Payment
             // 
+            this.dgv_Payment.AllowUserToAddRows = false;
             this.dgv_Payment.AllowUserToDeleteRows = false;
             this.dgv_Payment.AllowUserToResizeRows = false;
             this.dgv_Payment.BackgroundColor = System.Drawing.SystemColors.WindowFrame;
@@ -785,6 +786,7 @@ namespace TELSATOR
             this.dgv_Payment.GridColor = System.Drawing.SystemColors.ActiveBorder;
             this.dgv_Payment.Location = new System.Drawing.Point(0, 418);
             this.dgv_Payment.Name = "dgv_Payment";
+            this.dgv_Payment.ReadOnly = true;
             this.dgv_Payment.RowTemplate.Height = 50;
             this.dgv_Payment.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_Payment.Size = new System.Drawing.Size(883, 500);

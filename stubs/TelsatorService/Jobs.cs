@@ -149,11 +149,12 @@ namespace TelsatorService
             }).ToList();
         }
 
-        // One entry per stored document holding that number (the contract carries no fields).
+        // One entry per stored document holding that number: the job it belongs to.
         public List<sp_GetDuplicateJobDocDetailsResult> GetDuplicateJobDocDetails(string num)
         {
             CheckSession();
-            return Store.Of<TBL_JobDocDetail>().Where(d => SameText(d.Number, num)).Select(d => new sp_GetDuplicateJobDocDetailsResult()).ToList();
+            return Store.Of<TBL_JobDocDetail>().Where(d => SameText(d.Number, num)).Select(d => new { d, j = SelectJobRow(d.JobId) }).Where(x => x.j != null)
+                .Select(x => new sp_GetDuplicateJobDocDetailsResult { Job_ref = x.j.JobNumber, Customer = AccountNameOf(x.j.GenInfoId), Doc_number = x.d.Number, Job_date = x.j.JobDate }).ToList();
         }
 
         public bool IsJobInvoiced(int JobId) { CheckSession(); TBL_Job j = SelectJobRow(JobId); return j != null && JobInvoiced(j); }

@@ -112,11 +112,24 @@ namespace TelsatorService
             return true;
         }
 
-        /// <summary>Print rows of a creditor (or debtor) voucher: one per line, named after the payee.</summary>
-        public List<sp_PrintCreditorByIdResult> GeneratePaymentByCreditorPrint(int PvId, int DisplayLogo) { CheckSession(); return PayPrint(PvId).Select(n => new sp_PrintCreditorByIdResult { Paid_To = n }).ToList(); }
-        public List<sp_PrintDebtorByIdResult> GeneratePaymentByDebtorPrint(int PvId, int DisplayLogo) { CheckSession(); return PayPrint(PvId).Select(n => new sp_PrintDebtorByIdResult { Paid_To = n }).ToList(); }
-        public List<sp_PrintOfficeExpByIdResult> GeneratePaymentByOfficeExpPrint(int PvId, int DisplayLogo) { CheckSession(); return PayPrint(PvId).Select(n => new sp_PrintOfficeExpByIdResult { PaidTo = n }).ToList(); }
-        public List<sp_GetPaymentVoucherChqDetailsResult> GetPaymentVoucherDetails(int PvId) { CheckSession(); return Store.Of<TBL_PaymentChqDetail>().Where(c => c.PvId == PvId).Select(c => new sp_GetPaymentVoucherChqDetailsResult()).ToList(); }
+        /// <summary>Print rows of a creditor (or debtor) voucher: one per line (job, expense account, amount),
+        /// named after the payee; a voucher with no lines (office expenses) is one row of its amount.</summary>
+        public List<sp_PrintCreditorByIdResult> GeneratePaymentByCreditorPrint(int PvId, int DisplayLogo) { CheckSession(); return PayPrint(PvId).Select(r => CopyAs<sp_PrintCreditorByIdResult>(r)).ToList(); }
+        public List<sp_PrintDebtorByIdResult> GeneratePaymentByDebtorPrint(int PvId, int DisplayLogo) { CheckSession(); return PayPrint(PvId).Select(r => CopyAs<sp_PrintDebtorByIdResult>(r)).ToList(); }
+        public List<sp_PrintOfficeExpByIdResult> GeneratePaymentByOfficeExpPrint(int PvId, int DisplayLogo)
+        {
+            CheckSession();
+            return PayPrint(PvId).Select(r => new sp_PrintOfficeExpByIdResult { PaidTo = r.Paid_To, PV_ref = r.PV_ref, Narration = r.Narration, PV_date = r.PV_date, Amount = r.Amount }).ToList();
+        }
+
+        /// <summary>The voucher's cheques, drawn on its pay mode account.</summary>
+        public List<sp_GetPaymentVoucherChqDetailsResult> GetPaymentVoucherDetails(int PvId)
+        {
+            CheckSession();
+            TBL_Payment p = SelectPayment(PvId) ?? new TBL_Payment();
+            return Store.Of<TBL_PaymentChqDetail>().Where(c => c.PvId == PvId).OrderBy(c => c.Row_Id)
+                .Select(c => new sp_GetPaymentVoucherChqDetailsResult { Cheque_no = c.ChequeNo, Bank = BillAccName(p.GenInfoId_PayModeAccount), Cheque_date = c.ChequeDate, Amount = c.Amount }).ToList();
+        }
 
         /// <summary>Cheques of live vouchers paying for the jobs (frm_InvoicePrintViewer), one row per line.</summary>
         public List<sp_PaymentPrintChqDetailsResult> GetPaymentChqPrint(List<int> JobIds)
@@ -218,12 +231,23 @@ namespace TelsatorService
             return rows.OrderBy(r => r.Job_date).ThenBy(r => r.Job_ref).ToList();
         }
 
-        /// <summary>The payee's name once per voucher line (at least one row when the voucher exists).</summary>
-        static List<string> PayPrint(int pvId)
+        /// <summary>The print rows of a voucher: one per line (Narration = expense account, else the
+        /// voucher's remarks), or one row of the voucher's amount when it has no lines.</summary>
+        static List<sp_PrintCreditorByIdResult> PayPrint(int pvId)
         {
             TBL_Payment p = Store.Of<TBL_Payment>().FirstOrDefault(x => x.PvId == pvId);
-            if (p == null) return new List<string>();
-            return Enumerable.Repeat(BillAccName(p.GenInfoId_PayToAccount), Math.Max(1, Store.Of<PaymentLine>().Count(l => l.PvId == pvId))).ToList();
+            if (p == null) return new List<sp_PrintCreditorByIdResult>();
+            List<PaymentLine> lines = Store.Of<PaymentLine>().Where(l => l.PvId == pvId).ToList();
+            Func<TBL_PaymentDetail, sp_PrintCreditorByIdResult> row = d =>
+            {
+                TBL_JobIncomeAccount acc = d == null ? null : Store.Of<TBL_JobIncomeAccount>().FirstOrDefault(x => x.JobIncTypeID == d.JobIncTypeID && d.JobIncTypeID != 0);
+                return new sp_PrintCreditorByIdResult
+                {
+                    Paid_To = BillAccName(p.GenInfoId_PayToAccount), PV_ref = p.PVRef, PV_date = p.PVDate, Job_ref = d == null ? "" : RptJobRef(BillJob(d.JobId)),
+                    Narration = acc != null ? acc.JobIncTypeDesc : p.Remarks, Amount = d == null ? p.Amount : d.Amount
+                };
+            };
+            return lines.Count == 0 ? new List<sp_PrintCreditorByIdResult> { row(null) } : lines.Select(l => row(l.Detail)).ToList();
         }
 
         static IEnumerable<sp_GetCancelledChequeSearchResult> PayCancelled(Func<TBL_CancelledCheque, bool> match)

@@ -28,9 +28,13 @@ namespace TELSATOR.Tests
             while (!File.Exists(Path.Combine(root, "TELSATOR.csproj")))
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             string exe = Path.Combine(root, "stubs/TelsatorService/bin/Debug/net48/TelsatorService.exe");
+            Assert.False(Listening(), "Port 8734 is taken: stop the stand-in that holds it.");
             service = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, WorkingDirectory = Path.GetDirectoryName(exe) });
             for (int i = 0; i < 100 && !Listening(); i++)
                 Thread.Sleep(200);
+            // As Program.Main does: Mono's WCF calls can hang under the WinForms context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(null);
             Assert.Equal(DialogResult.OK, Ui.SignIn("admin", "admin").DialogResult);
             Home = new frm_Home();
             Home.Show();

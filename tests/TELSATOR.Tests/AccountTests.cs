@@ -1,0 +1,70 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TELSATOR.Tests
+{
+    [Collection("StandIn")]
+    public class AccountTests
+    {
+        private readonly frm_Home home;
+
+        public AccountTests(StandIn standIn)
+        {
+            home = standIn.Home;
+        }
+
+        [Fact]
+        public void AccountSavedIsFoundBySearchEditedAndItsAuditTrailExported()
+        {
+            string name = Make.Unique("ACC");
+            Make.Account(home, name, "17001700");
+
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmAccSearch, "txt_AcctName").Text = name;
+            Ui.Click(home.frmAccSearch, "btn_Search_Click");
+            Make.DoubleClick(home.frmAccSearch, "dgv_Accounts", "Account name", name);
+            Assert.Equal(name, Ui.Get<TextBox>(home.frmAccount, "txt_AccName").Text);
+            Assert.Equal("17001700", Ui.Get<DataGridView>(home.frmAccount, "dgv_Phone").Rows[0].Cells["Phone No."].Value);
+
+            Ui.Get<TextBox>(home.frmAccount, "txt_Email").Text = "desk@example.com";
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "RECORD UPDATED!" }, Ui.Messages);
+
+            Ui.Click(home, "AccountArchiveSearchStripMenuItem_Click");
+            Ui.Get<TextBox>(home.frmAccountArchiveSearch, "txt_AcctName").Text = name;
+            Ui.Click(home.frmAccountArchiveSearch, "btn_Search_Click");
+            Make.DoubleClick(home.frmAccountArchiveSearch, "dgv_Accounts", "Account name", name);
+            Assert.Equal("desk@example.com", Ui.Get<TextBox>(home.frmAccount, "txt_Email").Text);
+
+            string file = Path.Combine(Path.GetTempPath(), Make.Unique("trail") + ".xls");
+            DataGridView trail = null;
+            Ui.Click(home.frmAccount, "btn_AccountAuditTrial", Make.Once(dialog =>
+            {
+                trail = Ui.Get<DataGridView>(dialog, "dg_AuditTrail");
+                Make.Press(dialog, "btn_ExportAuditTrail_Click");
+                dialog.Close();
+            }, file));
+            Assert.Contains(trail.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells["Change To"].Value, "desk@example.com"));
+            Assert.Contains("Exported successfully", Ui.Messages);
+            Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(file).Take(4));
+        }
+
+        [Fact]
+        public void BlankOrDuplicateAccountNameIsRefused()
+        {
+            string name = Make.Unique("ACC");
+            Make.Account(home, name, "");
+
+            Ui.Click(home, "NewToolStripButton_Click");
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "Fields in bold black are mandatory." }, Ui.Messages);
+
+            Ui.Get<TextBox>(home.frmAccount, "txt_AccName").Text = name.ToLower();
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "Account name (" + name.ToLower() + ") already exist for the selected account type." }, Ui.Messages);
+        }
+    }
+}

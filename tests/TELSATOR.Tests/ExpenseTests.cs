@@ -1,0 +1,98 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TELSATOR.Tests
+{
+    [Collection("StandIn")]
+    public class ExpenseTests
+    {
+        private readonly frm_Home home;
+
+        public ExpenseTests(StandIn standIn)
+        {
+            home = standIn.Home;
+        }
+
+        [Fact]
+        public void JobExpenseSavedIsEditedAuditedAndFoundBySearch()
+        {
+            string job = NewExpense("12.500");
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD SAVED!", Ui.Messages.Single());
+
+            Make.DoubleClick(home.frmExpense, "dgv_AllExpense", "Job ref", job);
+            Ui.Get<TextBox>(home.frmExpense, "txt_Amount").Text = "25.000";
+            Ui.Click(home.frmExpense, "btn_Update_Click");
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD UPDATED!", Ui.Messages.Single());
+
+            DataGridView trail = null;
+            Ui.Click(home.frmExpense, "btn_ExpenceAuditTrail_Click", Make.Once(dialog => { trail = Ui.Get<DataGridView>(dialog, "dg_AuditTrail"); dialog.Close(); }));
+            Assert.Contains(trail.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells["Change To"].Value, "25.000"));
+
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmExpSearch, "txt_JobRef").Text = job;
+            Ui.Click(home.frmExpSearch, "btn_Search_Click");
+            Make.DoubleClick(home.frmExpSearch, "dgv_Expense", "Job ref", job);
+            Assert.Equal(25m, Ui.Get<DataGridView>(home.frmExpense, "dgv_AllExpense").Rows[0].Cells["Exp amount"].Value);
+
+            Ui.Click(home, "ExpenseArchiveSearchtoolStripMenuItem_Click");
+            Ui.Get<TextBox>(home.frmExpenseArchiveSearch, "txt_JobRef").Text = job;
+            Ui.Click(home.frmExpenseArchiveSearch, "btn_Search_Click");
+            Make.DoubleClick(home.frmExpenseArchiveSearch, "dgv_Expense", "Job ref", job);
+            Assert.Equal(job, Ui.Get<DataGridView>(home.frmExpense, "dgv_AllExpense").Rows[0].Cells["Job ref"].Value);
+        }
+
+        [Fact]
+        public void EmptyGridIsNotSavedAndEditModeRefusesNewExpense()
+        {
+            Ui.Click(home, "ExpenseToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            // A fresh grid counts as one row (LoadDGV), so the empty batch goes to the service, which saves nothing.
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "RECORD NOT SAVED!\n\nDo you want to try again?" }, Ui.Messages);
+
+            NewExpense("5.000");
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Ui.Click(home.frmExpense, "btn_ExpenseAdd_Click");
+            Assert.StartsWith("You are in edit mode.", Ui.Messages.Single());
+        }
+
+        /// <summary>Fills one expense of a new job (paid by a new creditor) into the Expense tab's grid.</summary>
+        private string NewExpense(string amount)
+        {
+            string customer = Make.Unique("CUST"), creditor = Make.Unique("CRED"), income = Make.Unique("FREIGHT");
+            Make.Account(home, customer, "");
+            Make.Account(home, creditor, "", "Creditor");
+            string job = Make.Job(home, customer, Make.Manifest());
+            Ui.Click(home, "IncomeAccToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmIncomeIndex, "txt_IncomeAccount").Text = income;
+            Ui.Get<CheckBox>(home.frmIncomeIndex, "chk_Land").Checked = true;
+            // New blanks the VAT combos, which Save reads.
+            Select(home.frmIncomeIndex, "cmbVatDomestic", "NA");
+            Select(home.frmIncomeIndex, "cmbVatInternational", "NA");
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD SAVED!", Ui.Messages.Single());
+
+            Ui.Click(home, "ExpenseToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            frm_Expense form = home.frmExpense;
+            Select(form, "cmb_Jobs", job);
+            Select(form, "cmb_Acctype", "Creditor");
+            Select(form, "cmb_AccName", creditor);
+            Select(form, "cmb_ExpJobIncAcc", income);
+            Ui.Get<TextBox>(form, "txt_Amount").Text = amount;
+            Ui.Click(form, "btn_ExpenseAdd_Click");
+            return job;
+        }
+
+        private static void Select(Form form, string combo, string text)
+        {
+            ComboBox box = Ui.Get<ComboBox>(form, combo);
+            box.SelectedIndex = box.FindStringExact(text);
+            Assert.NotEqual(-1, box.SelectedIndex);
+        }
+    }
+}

@@ -1,0 +1,222 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using TELSATOR.TELSATOR_Service;
+using Xunit;
+
+namespace TELSATOR.Tests
+{
+    [Collection("StandIn")]
+    public class InvoiceTests
+    {
+        private readonly frm_Home home;
+
+        public InvoiceTests(StandIn standIn)
+        {
+            home = standIn.Home;
+        }
+
+        [Fact]
+        public void InvoiceMadeFromAJobIsFoundBySearchEditedAndPrinted()
+        {
+            TBL_Job job = Billing.NewJob(100m);
+            string number = Billing.SaveInvoice(home, job);
+            frm_Invoice inv = home.frmInvoice;
+            Assert.Equal(105m, Billing.SearchInvoice(home, number).Cells["Final Amount"].Value);
+
+            // Picked in Invoice Search, the invoice is loaded into its form for edit.
+            Billing.Pick(home.frmInvoiceSearch, "dgv_Invoices", "Inv ref", number, "dgv_Invoices_CellDoubleClick");
+            Assert.Equal(job.JobNumber, Ui.Get<TextBox>(inv, "txt_JobNo").Text);
+            Ui.Get<TextBox>(inv, "txt_TypeNo").Text = "EDITED";
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD UPDATED!", Ui.Messages.Last());
+            Assert.Equal("EDITED", Billing.SearchInvoice(home, number).Cells["Type no"].Value);
+
+            DataTable trail = null;
+            Ui.Click(inv, "btn_InvoiceHistoryAuditTrail_Click", d => { trail = (DataTable)Ui.Get<DataGridView>(d, "dg_AuditTrail").DataSource; d.Close(); });
+            Assert.Contains(trail.Rows.Cast<DataRow>(), r => Equals(r["Change To"], "EDITED"));
+
+            Assert.Equal(1, Billing.ArchiveRows(home, "InvoiceArchiveSearchtoolStripMenuItem_Click", "frmInvArchiveSearch", "txt_InvRef", number, "dgv_Invoices", "Inv ref"));
+            Ui.Click(home, "InvoiceToolStripMenuItem_Click");
+            Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.Yes);
+            Assert.Equal(number, Billing.PrintedRows("crv_InvoicePrint").Rows[0]["InvNumber"]);
+        }
+
+        [Fact]
+        public void OnHoldTickedInInvoiceSearchIsSavedAndFiltered()
+        {
+            Ui.Click(home, "InvoiceToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal("Fields in bold black are mandatory.", Ui.Messages.Single());
+
+            string number = Billing.SaveInvoice(home, Billing.NewJob(50m));
+            frm_InvoiceSearch search = home.frmInvoiceSearch;
+            DataGridViewRow row = Billing.SearchInvoice(home, number);
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal("No record is pending to be updated.", Ui.Messages.Single());
+
+            Billing.Call(search, "dgv_Invoices_CellContentClick", Ui.Get<DataGridView>(search, "dgv_Invoices"), new DataGridViewCellEventArgs(1, row.Index));
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal("RECORD(S) UPDATED!", Ui.Messages.Single());
+            Ui.Get<CheckBox>(search, "chk_ActiveInv").Checked = false;
+            Ui.Get<CheckBox>(search, "chk_InvOnHold").Checked = true;
+            Assert.Equal(true, Billing.SearchInvoice(home, number).Cells["On hold"].Value);
+            Ui.Get<CheckBox>(search, "chk_ActiveInv").Checked = true;
+            Ui.Get<CheckBox>(search, "chk_InvOnHold").Checked = false;
+            Assert.Throws<InvalidOperationException>(() => Billing.SearchInvoice(home, number));
+        }
+    }
+
+    /// <summary>
+    /// Accounts, jobs and expenses to bill, made through the service as their own forms save them.
+    /// </summary>
+    public static class Billing
+    {
+        public static TELSATORClient Srv()
+        {
+            TELSATORClient srv = new TELSATORClient();
+            srv.Endpoint.Behaviors.Add(new TELSATOR.AuthorizeUserToken.ClientMessageBehaviour());
+            return srv;
+        }
+
+        public static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+        }
+
+        public const string Carrier = "BILLING CARRIER", InvType = "BILLING TYPE", Income = "BILLING FREIGHT";
+
+        /// <summary>A customer and an AIR job for it with one expense of the given amount on the
+        /// billing income account (5% domestic VAT).</summary>
+        public static TBL_Job NewJob(decimal expense)
+        {
+            TELSATORClient srv = Srv();
+            if (!srv.GetCarriers().Any(c => c.CarrierDesc == Carrier))
+                srv.AddCarrier(srv.MaxCarrierColumn(), Carrier, false);
+            if (!srv.GetCustomDecl().Any(c => c.InvTypeDesc == InvType))
+                srv.AddCustomDecl(srv.MaxCustomColumn(), InvType);
+            TBL_JobIncomeAccount income = srv.GetIncomeAccounts().FirstOrDefault(a => a.JobIncTypeDesc == Income);
+            if (income == null)
+            {
+                income = new TBL_JobIncomeAccount { JobIncTypeID = (short)srv.MaxIncomeColumn(), JobIncTypeDesc = Income, Air = true, Land = true, Sea = true, JIncTypeDispOrder = 1, VATForDomestic = 0.05, VATForInternational = 0 };
+                srv.AddIncomeAccounts(income);
+            }
+            TBL_Account cust = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Unique("CUSTOMER"), TypeId = 2, TypeName = "Debtor", Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
+            srv.SaveAccount(cust, new List<AccountContact>());
+            TBL_Job job = new TBL_Job { JobId = srv.GetJobId(), JobTypeID = 1, JobTypeDesc = "AIR", JobLocation = "DOMESTIC", JobDate = DateTime.Today, GenInfoId = cust.GenInfoId, InvoiceTo = cust.GenInfoId, Invoiced = false, InActive = false, HasInactiveInvoice = false, AddDt = DateTime.Now, EditDt = DateTime.Now };
+            job.JobRefPrefix = string.Format("{0:yy}A", DateTime.Today);
+            job.JobRef = string.Format("{0:D5}", srv.GetJobReference(job.JobRefPrefix));
+            job.JobNumber = job.JobRefPrefix + job.JobRef;
+            srv.SaveJob(job, false, new List<KeyValuePair<string, string>>());
+            string ids;
+            srv.AddExpenses(out ids, new XElement("NewDataSet", new XElement("ExpenseDetails",
+                new XElement("JExpDate", DateTime.Today), new XElement("ExpAmount", expense), new XElement("JobIncTypeID", income.JobIncTypeID),
+                new XElement("JobIncTypeDesc", Income), new XElement("JobID", job.JobId), new XElement("InActive", false), new XElement("RowId", 1))).ToString(), 1);
+            return job;
+        }
+
+        /// <summary>An account of a type (5 cash, 4 bank...) with a unique name.</summary>
+        public static string NewAccount(int typeId, string name)
+        {
+            TELSATORClient srv = Srv();
+            TBL_Account acc = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Unique(name), TypeId = typeId, Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
+            srv.SaveAccount(acc, new List<AccountContact>());
+            return acc.FirstName;
+        }
+
+        /// <summary>Makes the job's invoice through frm_Invoice and Home's Save; its number.</summary>
+        public static string SaveInvoice(frm_Home home, TBL_Job job)
+        {
+            frm_Invoice inv = OpenInvoice(home, job);
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD SAVED!", Ui.Messages.Last());
+            return Ui.Get<Label>(inv, "lbl_InvNoValue").Text;
+        }
+
+        /// <summary>Opens the Invoice tab through Home's menu, picks the job with the form's job
+        /// search and fills carrier, type and type number.</summary>
+        public static frm_Invoice OpenInvoice(frm_Home home, TBL_Job job)
+        {
+            Ui.Click(home, "InvoiceToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            frm_Invoice inv = home.frmInvoice;
+            Ui.Click(inv, "btn_SearchJobs_Click", PickJob(job));
+            Assert.Equal(job.JobNumber, Ui.Get<TextBox>(inv, "txt_JobNo").Text);
+            Ui.Get<ComboBox>(inv, "cmb_Carrier").Text = Carrier;
+            ComboBox type = Ui.Get<ComboBox>(inv, "cmb_Type");
+            type.SelectedIndex = type.FindStringExact(InvType);
+            Ui.Get<TextBox>(inv, "txt_TypeNo").Text = "T1";
+            return inv;
+        }
+
+        /// <summary>In frm_JobSearch: searches the job by its number and double-clicks it.</summary>
+        public static Action<Form> PickJob(TBL_Job job)
+        {
+            return dialog =>
+            {
+                Ui.Get<TextBox>(dialog, "txt_JobRef").Text = job.JobNumber;
+                Ui.Click(dialog, "btn_Search_Click");
+                Ui.Pick(dialog, "dgv_Jobs", "JobId", job.JobId, "dgv_Jobs_CellDoubleClick");
+            };
+        }
+
+        /// <summary>Calls a handler with its own arguments, its message boxes answered as Ui.Click does.</summary>
+        public static void Call(object form, string handler, params object[] args)
+        {
+            Ui.Click(new Act(() => form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(form, args)), "Run");
+        }
+
+        /// <summary>The rows bound to a grid (through its BindingSource or directly).</summary>
+        public static DataTable Rows(Form form, string grid)
+        {
+            object source = Ui.Get<DataGridView>(form, grid).DataSource;
+            return (DataTable)(source is BindingSource ? ((BindingSource)source).DataSource : source);
+        }
+
+        /// <summary>Ui.Pick with its message boxes answered (and kept) as Ui.Click does.</summary>
+        public static void Pick(Form form, string grid, string column, object value, string handler, DialogResult answer = DialogResult.None)
+        {
+            Ui.Click(new Act(() => Ui.Pick(form, grid, column, value, handler)), "Run", null, answer);
+        }
+
+        private class Act
+        {
+            private readonly Action act;
+            public Act(Action act) { this.act = act; }
+            public void Run(object sender, EventArgs e) { act(); }
+        }
+
+        /// <summary>Runs Invoice Search (from the Invoice tab's Search) for one invoice number; its row.</summary>
+        public static DataGridViewRow SearchInvoice(frm_Home home, string number)
+        {
+            Ui.Click(home, "InvoiceToolStripMenuItem_Click");
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmInvoiceSearch, "txt_InvRef").Text = number;
+            Ui.Click(home.frmInvoiceSearch, "btn_Search_Click");
+            return Ui.Get<DataGridView>(home.frmInvoiceSearch, "dgv_Invoices").Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["Inv ref"].Value, number));
+        }
+
+        /// <summary>Opens an archive search through Home's Archive menu and searches one reference; the rows holding it.</summary>
+        public static int ArchiveRows(frm_Home home, string menu, string form, string refBox, string value, string grid, string column)
+        {
+            Ui.Click(home, menu);
+            Form search = Ui.Get<Form>(home, form);
+            Ui.Get<TextBox>(search, refBox).Text = value;
+            Ui.Click(search, "btn_Search_Click");
+            return Rows(search, grid).Rows.Cast<DataRow>().Count(r => Equals(r[column], value));
+        }
+
+        /// <summary>The rows bound to the report viewer of the last print viewer opened.</summary>
+        public static DataTable PrintedRows(string viewer)
+        {
+            Form frm = Application.OpenForms.Cast<Form>().Last(f => f.GetType().GetField(viewer, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null);
+            DataGridView grid = Ui.Get<Control>(frm, viewer).Controls.OfType<DataGridView>().Single();
+            frm.Close();
+            return (DataTable)grid.DataSource;
+        }
+    }
+}
