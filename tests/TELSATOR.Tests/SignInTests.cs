@@ -31,6 +31,22 @@ namespace TELSATOR.Tests
         }
 
         [Fact]
+        public void SavedPasswordIsRestoredAtTheNextStart()
+        {
+            frm_Login login = new frm_Login();
+            Ui.Get<TextBox>(login, "txt_UserId").Text = "admin";
+            Ui.Get<TextBox>(login, "txt_Password").Text = "admin";
+            Ui.Get<CheckBox>(login, "chk_SavePwd").Checked = true;
+            Ui.Click(login, "btn_Login_Click");
+
+            frm_Login next = new frm_Login();
+            Ui.Click(next, "frm_Login_Load");
+            Assert.Equal("admin", Ui.Get<TextBox>(next, "txt_UserId").Text);
+            Assert.Equal("admin", Ui.Get<TextBox>(next, "txt_Password").Text);
+            Assert.True(Ui.Get<CheckBox>(next, "chk_SavePwd").Checked);
+        }
+
+        [Fact]
         public void CallWithoutSessionIsDenied()
         {
             TELSATORClient client = new TELSATORClient();
