@@ -83,11 +83,6 @@ namespace TELSATOR.Tests
             return srv;
         }
 
-        public static string Unique(string prefix)
-        {
-            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
-        }
-
         public const string Carrier = "BILLING CARRIER", InvType = "BILLING TYPE", Income = "BILLING FREIGHT";
 
         /// <summary>A customer and an AIR job for it with one expense of the given amount on the
@@ -105,7 +100,7 @@ namespace TELSATOR.Tests
                 income = new TBL_JobIncomeAccount { JobIncTypeID = (short)srv.MaxIncomeColumn(), JobIncTypeDesc = Income, Air = true, Land = true, Sea = true, JIncTypeDispOrder = 1, VATForDomestic = 0.05, VATForInternational = 0 };
                 srv.AddIncomeAccounts(income);
             }
-            TBL_Account cust = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Unique("CUSTOMER"), TypeId = 2, TypeName = "Debtor", Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
+            TBL_Account cust = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Make.Unique("CUSTOMER"), TypeId = 2, TypeName = "Debtor", Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
             srv.SaveAccount(cust, new List<AccountContact>());
             TBL_Job job = new TBL_Job { JobId = srv.GetJobId(), JobTypeID = 1, JobTypeDesc = "AIR", JobLocation = "DOMESTIC", JobDate = DateTime.Today, GenInfoId = cust.GenInfoId, InvoiceTo = cust.GenInfoId, Invoiced = false, InActive = false, HasInactiveInvoice = false, AddDt = DateTime.Now, EditDt = DateTime.Now };
             job.JobRefPrefix = string.Format("{0:yy}A", DateTime.Today);
@@ -117,15 +112,6 @@ namespace TELSATOR.Tests
                 new XElement("JExpDate", DateTime.Today), new XElement("ExpAmount", expense), new XElement("JobIncTypeID", income.JobIncTypeID),
                 new XElement("JobIncTypeDesc", Income), new XElement("JobID", job.JobId), new XElement("InActive", false), new XElement("RowId", 1))).ToString(), 1);
             return job;
-        }
-
-        /// <summary>An account of a type (5 cash, 4 bank...) with a unique name.</summary>
-        public static string NewAccount(int typeId, string name)
-        {
-            TELSATORClient srv = Srv();
-            TBL_Account acc = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Unique(name), TypeId = typeId, Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
-            srv.SaveAccount(acc, new List<AccountContact>());
-            return acc.FirstName;
         }
 
         /// <summary>Makes the job's invoice through frm_Invoice and Home's Save; its number.</summary>

@@ -99,7 +99,7 @@ namespace TELSATOR.Tests
         public static TBL_Account Account(int type)
         {
             TELSATORClient srv = Billing.Srv();
-            TBL_Account a = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = "BOOKS " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant(), TypeId = type, Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
+            TBL_Account a = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Make.Unique("BOOKS "), TypeId = type, Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
             srv.SaveAccount(a, new List<AccountContact>());
             return a;
         }

@@ -72,7 +72,7 @@ namespace TELSATOR.Tests
         /// <summary>A new receipt by invoice from the job's customer, in cash, the amount allocated.</summary>
         private frm_Receipt OpenReceipt(TBL_Job job, decimal amount)
         {
-            string cash = Billing.NewAccount(5, "CASH");
+            string cash = Books.Account(5).FirstName;
             string customer = Billing.Srv().SelectAccount(job.GenInfoId.Value).FirstName;
             Ui.Click(home, "Receipt2VToolStripMenuItem_Click");
             Ui.Click(home, "NewToolStripButton_Click");
