@@ -76,11 +76,6 @@ namespace TELSATOR
             }
         }
 
-        public static void ClearGrid(DataGridView grid)
-        {
-            grid.DataSource = null;
-        }
-
         /// <summary>
         /// Puts the picker's edit field back on its first part by setting its format again.
         /// The value is left alone.
@@ -96,11 +91,6 @@ namespace TELSATOR
         public static void DisposeShapeContainer(Control shapeContainer)
         {
             shapeContainer.Dispose();
-        }
-
-        public static bool IsValidDate(string date, out DateTime value)
-        {
-            return DateTime.TryParse(date, out value);
         }
 
         #endregion

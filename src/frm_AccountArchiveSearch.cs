@@ -521,20 +521,20 @@ namespace TELSATOR
                             {
                                 // A DBNull or unparsable date leaves the cell as an empty string
                                 // instead of failing the whole export.
-                                DateTime adt = Convert.ToDateTime(dr[14]);
+                                DateTime adt = Convert.ToDateTime(dr[17]);
                                 AddDate = adt.ToString("dd/MM/yyyy HH:mm:ss");
                             }
                             catch { }
                             try
                             {
-                                DateTime edt = Convert.ToDateTime(dr[16]);
+                                DateTime edt = Convert.ToDateTime(dr[19]);
                                 EditDate = edt.ToString("dd/MM/yyyy HH:mm:ss");
                             }
                             catch { }
 
                             // Each value lands in the export grid by position, so changing
                             // matchCol or the selects list changes what appears under each header.
-                            gv.Rows.Add(new object[] { dr[1], dr[2], dr[3], dr[4], dr[5], dr[6], dr[7], dr[8], dr[9], dr[10], dr[11], dr[12], dr[13], dr[14], dr[15], AddDate, dr[17], EditDate });
+                            gv.Rows.Add(new object[] { dr[1], dr[2], dr[3], dr[4], dr[5], dr[6], dr[7], dr[8], dr[9], dr[10], dr[11], dr[12], dr[13], dr[14], dr[15], dr[16], AddDate, dr[18], EditDate });
                             // Taller rows are set on every copied row for the export and preview
                             // output.
                             gv.Rows[i].Height = 50;

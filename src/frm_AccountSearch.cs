@@ -386,8 +386,9 @@ namespace TELSATOR
                     {
                         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                         // Opened from the account form, the form closes itself here, once the
-                        // public acc field has already been set.
-                        this.Dispose();
+                        // public acc field has already been set. Mono mend: Close, not Dispose, or
+                        // Mono never enables the owner again (FormClosed disposes).
+                        this.Close();
                     }
 
 
@@ -483,18 +484,18 @@ namespace TELSATOR
                             // the export.
                             try
                             {
-                                DateTime add = Convert.ToDateTime(row[14]);
+                                DateTime add = Convert.ToDateTime(row[17]);
                                 Add_date = add.ToString("dd/MM/yyyy HH:mm:ss");
                             }
                             catch { }
                             try
                             {
-                                DateTime edit = Convert.ToDateTime(row[16]);
+                                DateTime edit = Convert.ToDateTime(row[19]);
                                 Edit_date = edit.ToString("dd/MM/yyyy HH:mm:ss");
                             }
                             catch { }
                             dgvClone.Rows.Add(row[1], row[2], row[3], row[4], row[5], row[6], row[7], row[8], row[9], row[10], row[11], row[12], row[13],
-                                row[14], row[15], Add_date,row[17], Edit_date);
+                                row[14], row[15], row[16], Add_date, row[18], Edit_date);
                             dgvClone.Rows[i].Height = 50;
                             i++;
                         }

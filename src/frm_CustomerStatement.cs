@@ -9,6 +9,7 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using TELSATOR.Exceptions;
 using System.Xml.Linq;
+using System.Diagnostics.Eventing.Reader;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using TELSATOR.AuthorizeUserToken;

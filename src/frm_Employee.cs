@@ -951,18 +951,12 @@ namespace TELSATOR
                 cmb_Status.SelectedIndex = cmb_Status.FindStringExact(e.Stus);
             }
 
-            if (ep.Count() > 0)
-            {
-                FillPassportDetails(ep);
-            }
-            if (ev.Count() > 0)
-            {
-                FillVisaDetails(ev);
-            }
-            if (eb.Count() > 0)
-            {
-                FillBankDetails(eb);
-            }
+            // Filled even when empty, so an earlier employee's rows don't stay; the Fill methods
+            // count the rows they insert, from zero.
+            PassCounter = VisaCounter = BankCounter = 0;
+            FillPassportDetails(ep);
+            FillVisaDetails(ev);
+            FillBankDetails(eb);
 
         }
 

@@ -404,7 +404,7 @@ namespace TELSATOR
             {
                 // Any failure here is swallowed: a missing file, bad XML or an unparsable date.
                 // Every field after the failing one keeps the value set by LoadData.
-                using (FileStream fs = File.OpenRead("PROFORMAINVOICESEARCH.xml"))
+                using (FileStream fs = File.OpenRead("INVOICESEARCH.xml"))
                 {
                     TELSATOR.Exceptions.InvoiceSearch invs_xml = xsr.Deserialize(fs) as TELSATOR.Exceptions.InvoiceSearch;
                     if (invs_xml != null)

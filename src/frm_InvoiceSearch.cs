@@ -334,7 +334,7 @@ namespace TELSATOR
         {
             try
             {
-                using (System.IO.FileStream reader = System.IO.File.OpenRead("PROFORMAINVOICESEARCH.xml"))
+                using (System.IO.FileStream reader = System.IO.File.OpenRead("INVOICESEARCH.xml"))
                 {
                     TELSATOR.Exceptions.InvoiceSearch invs_xml = xsr.Deserialize(reader) as TELSATOR.Exceptions.InvoiceSearch;
 

@@ -913,7 +913,7 @@ namespace TELSATOR
                 if (CrChqCount.Count() > 0)
                 {
                     // Recorded on the form and written into the cancelled cell of the next row
-                    // btn_Add inserts. ClearCheque resets it after every add.
+                    // btn_Add inserts. ClearCheque resets it after every add; a refusal below too.
                     IsChqCancelled = true;
 
                     frm_Home frm = (frm_Home)this.Parent.Parent;
@@ -931,6 +931,7 @@ namespace TELSATOR
                      if (frm.frmChqAlert.DialogResult == DialogResult.No)
                      {
                          IsDuplicate = false;
+                         IsChqCancelled = false;
                      }
                 }
                 return IsDuplicate;

@@ -794,6 +794,7 @@ namespace TELSATOR
             // 
             // dgv_Payment
             // 
+            this.dgv_Payment.AllowUserToAddRows = false;
             this.dgv_Payment.AllowUserToDeleteRows = false;
             this.dgv_Payment.AllowUserToResizeRows = false;
             this.dgv_Payment.BackgroundColor = System.Drawing.SystemColors.WindowFrame;

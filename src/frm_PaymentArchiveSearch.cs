@@ -1,5 +1,6 @@
 using System.Data;
 
+using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.VisualBasic.PowerPacks;
 
 using System;

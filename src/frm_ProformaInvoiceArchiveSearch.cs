@@ -460,7 +460,7 @@ namespace TELSATOR
             {
 
                 #region using xml file                                       
-                using (FileStream ws = File.OpenRead("INVOICESEARCH.xml"))
+                using (FileStream ws = File.OpenRead("PROFORMAINVOICESEARCH.xml"))
                 {
                     InvoiceSearch invs_xml = xsr.Deserialize(ws) as InvoiceSearch;
                     if (invs_xml != null)

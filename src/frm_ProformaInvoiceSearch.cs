@@ -382,7 +382,7 @@ namespace TELSATOR
             try
             {
                 InvoiceSearch invs_xml;
-                using (FileStream fs = File.OpenRead("INVOICESEARCH.xml"))
+                using (FileStream fs = File.OpenRead("PROFORMAINVOICESEARCH.xml"))
                 {
                     invs_xml = xsr.Deserialize(fs) as InvoiceSearch;
                 }

@@ -1300,7 +1300,8 @@ namespace TELSATOR
         /// </summary>
         private void MatchAllocateAmount()
         {
-            if (ValidateAmount())
+            // A receipt ON ACCOUNT (3) has no grid lines to match.
+            if (ValidateAmount() && GetSelectedId(cmb_ReceiptBy) != 3)
             {
                 dgv_Receipt.EndEdit();
                 if (Convert.ToDecimal(txt_Amount.Text.Trim()) != GetTotalAmount())

@@ -22,6 +22,7 @@ namespace GridPrintPreviewLib
         private int columnPage;
         private int nextRow;
         private int pageNumber;
+        private float textScale = 1f;
 
         /// <param name="grid">the grid printed</param>
         /// <param name="font">the font of the cells</param>
@@ -95,6 +96,9 @@ namespace GridPrintPreviewLib
         {
             base.OnPrintPage(e);
             Graphics g = e.Graphics;
+            // Mono's printer graphics place text drawn at a point in points (1/72 inch), though
+            // shapes follow the page unit (1/100 inch): there the text's points are scaled to match.
+            textScale = Type.GetType("Mono.Runtime") != null && !PrintController.IsPreview ? 0.72f : 1f;
             RectangleF area = e.MarginBounds;
             if (columnPages == null) SplitColumns(area.Width);
             pageNumber++;
@@ -105,14 +109,12 @@ namespace GridPrintPreviewLib
             using (Font titleFont = new Font(font.FontFamily, font.Size + 4, FontStyle.Bold))
             using (Font headerFont = new Font(font, FontStyle.Bold))
             using (Font footFont = new Font(font.FontFamily, Math.Max(font.Size - 1, 6)))
-            using (StringFormat centre = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-            using (StringFormat cellFormat = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
             using (Brush shade = new SolidBrush(Color.Gainsboro))
             using (Brush selectedShade = new SolidBrush(Color.LightSteelBlue))
             {
                 float y = area.Top;
                 float titleHeight = titleFont.GetHeight(g) + 6;
-                g.DrawString(title ?? string.Empty, titleFont, Brushes.Black, new RectangleF(area.Left, y, area.Width, titleHeight), centre);
+                DrawText(g, title ?? string.Empty, titleFont, new RectangleF(area.Left, y, area.Width, titleHeight), true);
                 y += titleHeight + 4;
 
                 if (printHeaders)
@@ -123,14 +125,18 @@ namespace GridPrintPreviewLib
                     {
                         RectangleF cell = new RectangleF(x, y, widths[i], headerHeight);
                         g.FillRectangle(shade, cell);
-                        g.DrawString(cols[i].HeaderText, headerFont, Brushes.Black, Inset(cell), cellFormat);
+                        DrawText(g, cols[i].HeaderText, headerFont, Inset(cell), false);
                         if (DrawCellBox) g.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
                         x += widths[i];
                     }
                     y += headerHeight;
                 }
 
-                float bottom = area.Bottom;
+                // The rows and the footer under them stay on the page: on a landscape page Mono
+                // reports a margin area taller than the turned page.
+                float footHeight = footFont.GetHeight(g) + 2;
+                float pageHeight = e.PageSettings.Landscape ? Math.Min(e.PageBounds.Width, e.PageBounds.Height) : e.PageBounds.Height;
+                float bottom = Math.Min(area.Bottom, pageHeight - e.PageSettings.Margins.Bottom) - footHeight;
                 int printed = 0;
                 while (nextRow < rows.Count)
                 {
@@ -142,7 +148,7 @@ namespace GridPrintPreviewLib
                     {
                         RectangleF cell = new RectangleF(x, y, widths[i], rowHeight);
                         if (row.Index == selectedRow) g.FillRectangle(selectedShade, cell);
-                        g.DrawString(CellText(row.Cells[cols[i].Index]), font, Brushes.Black, Inset(cell), cellFormat);
+                        DrawText(g, CellText(row.Cells[cols[i].Index]), font, Inset(cell), false);
                         if (DrawCellBox) g.DrawRectangle(Pens.Black, cell.X, cell.Y, cell.Width, cell.Height);
                         x += widths[i];
                     }
@@ -151,8 +157,7 @@ namespace GridPrintPreviewLib
                     printed++;
                 }
 
-                g.DrawString("Page " + pageNumber, footFont, Brushes.Black,
-                    new RectangleF(area.Left, area.Bottom, area.Width, footFont.GetHeight(g) + 2), centre);
+                DrawText(g, "Page " + pageNumber, footFont, new RectangleF(area.Left, bottom, area.Width, footHeight), true);
             }
 
             // Rows run out: the next group of columns starts again from the first row.
@@ -162,6 +167,21 @@ namespace GridPrintPreviewLib
                 nextRow = 0;
             }
             e.HasMorePages = nextRow < rows.Count;
+        }
+
+        /// <summary>Draws the text at a point, centred or from the left, cut to the box's width:
+        /// Mono's printer graphics drop text drawn into a layout rectangle.</summary>
+        private void DrawText(Graphics g, string text, Font font, RectangleF box, bool centred)
+        {
+            RectangleF at = new RectangleF(box.X * textScale, box.Y * textScale, box.Width * textScale, box.Height * textScale);
+            SizeF size = g.MeasureString(text, font);
+            while (text.Length > 0 && size.Width > at.Width)
+            {
+                text = text.Substring(0, text.Length - 1);
+                size = g.MeasureString(text, font);
+            }
+            float x = centred ? at.X + (at.Width - size.Width) / 2 : at.X;
+            g.DrawString(text, font, Brushes.Black, x, at.Y + (at.Height - size.Height) / 2);
         }
 
         private static RectangleF Inset(RectangleF cell)

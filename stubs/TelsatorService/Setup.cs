@@ -97,7 +97,7 @@ namespace TelsatorService
         }
         public int? GetBankId() { CheckSession(); return Store.NextId<TBL_Bank>(x => x.BankId); }
         public int CheckBankExists(string BankName, int BankId) { CheckSession(); return Store.Of<TBL_Bank>().Count(x => x.BankId != BankId && SameText(x.BankName, BankName)); }
-        public List<sp_TBL_Bank_GetResult> GetBank() { CheckSession(); return Store.Of<TBL_Bank>().OrderBy(x => x.BankName).Select(x => new sp_TBL_Bank_GetResult { BankId = x.BankId, BankName = x.BankName, BankAbbr = x.BankAbbr }).ToList(); }
+        public List<sp_TBL_Bank_GetResult> GetBank() { CheckSession(); return Store.Of<TBL_Bank>().Where(x => x.BankId != 0).OrderBy(x => x.BankName).Select(x => new sp_TBL_Bank_GetResult { BankId = x.BankId, BankName = x.BankName, BankAbbr = x.BankAbbr }).ToList(); }
         public List<TBL_Bank> GetAllBanks() { CheckSession(); return Store.Of<TBL_Bank>().OrderBy(x => x.BankName).ToList(); }
         public string GetBankAbbrieviation(int id) { CheckSession(); return Store.Of<TBL_Bank>().Where(x => x.BankId == id).Select(x => x.BankAbbr).FirstOrDefault() ?? ""; }
 

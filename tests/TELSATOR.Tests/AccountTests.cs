@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,6 +26,16 @@ namespace TELSATOR.Tests
             Ui.Click(home, "SearchToolStripButton_Click");
             Ui.Get<TextBox>(home.frmAccSearch, "txt_AcctName").Text = name;
             Ui.Click(home.frmAccSearch, "btn_Search_Click");
+            DataRow found = Billing.Rows(home.frmAccSearch, "dgv_Accounts").Rows.Cast<DataRow>().Single(r => Equals(r["Account name"], name));
+            DataGridViewRow exported = null;
+            Ui.Click(home.frmAccSearch, "btn_ExpToExcl_Click", Make.Once(dialog =>
+            {
+                exported = Ui.Get<DataGridView>(dialog, "dGV").Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["Account name"].Value, name));
+                dialog.Close();
+            }));
+            Assert.Equal(found["Add by"], exported.Cells["Add by"].Value);
+            Assert.Equal(string.Format("{0:dd/MM/yyyy HH:mm:ss}", found["Add date"]), exported.Cells["Add date"].Value);
+
             Make.DoubleClick(home.frmAccSearch, "dgv_Accounts", "Account name", name);
             Assert.Equal(name, Ui.Get<TextBox>(home.frmAccount, "txt_AccName").Text);
             Assert.Equal("17001700", Ui.Get<DataGridView>(home.frmAccount, "dgv_Phone").Rows[0].Cells["Phone No."].Value);
@@ -50,6 +61,22 @@ namespace TELSATOR.Tests
             Assert.Contains(trail.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells["Change To"].Value, "desk@example.com"));
             Assert.Contains("Exported successfully", Ui.Messages);
             Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(file).Take(4));
+        }
+
+        [Fact]
+        public void BankAccountTakesTheFirstBankListed()
+        {
+            string bank = Make.Unique("0BANK"), name = Make.Unique("ACC");
+            Ui.Click(home, "bankToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmbank, "txt_BankName").Text = bank;
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Make.Account(home, name, "", "Bank", bank);
+
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmAccSearch, "txt_AcctName").Text = name;
+            Ui.Click(home.frmAccSearch, "btn_Search_Click");
+            Assert.Equal(bank, Billing.Rows(home.frmAccSearch, "dgv_Accounts").Rows.Cast<DataRow>().Single(r => Equals(r["Account name"], name))["Bank"]);
         }
 
         [Fact]

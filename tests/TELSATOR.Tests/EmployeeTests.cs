@@ -19,6 +19,8 @@ namespace TELSATOR.Tests
         public void EmployeeSavedWithVisaPassportBankAndUserIsFoundBySearch()
         {
             string bank = Make.Unique("BANK"), user = Make.Unique("U");
+            string bare = NewEmployee(Make.Unique("U"));
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
             Ui.Click(home, "bankToolStripMenuItem_Click");
             Ui.Click(home, "NewToolStripButton_Click");
             Ui.Get<TextBox>(home.frmbank, "txt_BankName").Text = bank;
@@ -62,6 +64,12 @@ namespace TELSATOR.Tests
             Ui.Click(home.frmEmployeeArchiveSearch, "btn_Search_Click");
             Make.DoubleClick(home.frmEmployeeArchiveSearch, "dgv_Employees", "Employee", employee);
             Assert.Equal("EDITED", Ui.Get<TextBox>(form, "txt_LastName").Text);
+
+            // Opened next, an employee with no visas, passports or bank accounts shows none.
+            Ui.Get<TextBox>(home.frmEmployeeArchiveSearch, "txt_Employee").Text = bare;
+            Ui.Click(home.frmEmployeeArchiveSearch, "btn_Search_Click");
+            Make.DoubleClick(home.frmEmployeeArchiveSearch, "dgv_Employees", "Employee", bare);
+            Assert.Equal(new object[] { "", "", "" }, new[] { "dgv_Visa", "dgv_Pass", "dgv_Bank" }.Select(g => Ui.Get<DataGridView>(form, g).Rows[0].Cells[0].Value));
         }
 
         [Fact]

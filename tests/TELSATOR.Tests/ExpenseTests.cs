@@ -71,28 +71,21 @@ namespace TELSATOR.Tests
             Ui.Get<TextBox>(home.frmIncomeIndex, "txt_IncomeAccount").Text = income;
             Ui.Get<CheckBox>(home.frmIncomeIndex, "chk_Land").Checked = true;
             // New blanks the VAT combos, which Save reads.
-            Select(home.frmIncomeIndex, "cmbVatDomestic", "NA");
-            Select(home.frmIncomeIndex, "cmbVatInternational", "NA");
+            Books.Choose(home.frmIncomeIndex, "cmbVatDomestic", "NA");
+            Books.Choose(home.frmIncomeIndex, "cmbVatInternational", "NA");
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
             Assert.StartsWith("RECORD SAVED!", Ui.Messages.Single());
 
             Ui.Click(home, "ExpenseToolStripMenuItem_Click");
             Ui.Click(home, "NewToolStripButton_Click");
             frm_Expense form = home.frmExpense;
-            Select(form, "cmb_Jobs", job);
-            Select(form, "cmb_Acctype", "Creditor");
-            Select(form, "cmb_AccName", creditor);
-            Select(form, "cmb_ExpJobIncAcc", income);
+            Books.Choose(form, "cmb_Jobs", job);
+            Books.Choose(form, "cmb_Acctype", "Creditor");
+            Books.Choose(form, "cmb_AccName", creditor);
+            Books.Choose(form, "cmb_ExpJobIncAcc", income);
             Ui.Get<TextBox>(form, "txt_Amount").Text = amount;
             Ui.Click(form, "btn_ExpenseAdd_Click");
             return job;
-        }
-
-        private static void Select(Form form, string combo, string text)
-        {
-            ComboBox box = Ui.Get<ComboBox>(form, combo);
-            box.SelectedIndex = box.FindStringExact(text);
-            Assert.NotEqual(-1, box.SelectedIndex);
         }
     }
 }

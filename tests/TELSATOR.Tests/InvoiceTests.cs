@@ -42,7 +42,7 @@ namespace TELSATOR.Tests
             Assert.Equal(1, Billing.ArchiveRows(home, "InvoiceArchiveSearchtoolStripMenuItem_Click", "frmInvArchiveSearch", "txt_InvRef", number, "dgv_Invoices", "Inv ref"));
             Ui.Click(home, "InvoiceToolStripMenuItem_Click");
             Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.Yes);
-            Assert.Equal(number, Billing.PrintedRows("crv_InvoicePrint").Rows[0]["InvNumber"]);
+            Assert.Equal(number, Books.Printed("crv_InvoicePrint").Rows[0]["InvNumber"]);
         }
 
         [Fact]
@@ -102,11 +102,7 @@ namespace TELSATOR.Tests
             }
             TBL_Account cust = new TBL_Account { GenInfoId = srv.GetAccountId(), FirstName = Make.Unique("CUSTOMER"), TypeId = 2, TypeName = "Debtor", Inactive = false, OpeningBalAmount = 0, AddDt = DateTime.Now, EditDt = DateTime.Now };
             srv.SaveAccount(cust, new List<AccountContact>());
-            TBL_Job job = new TBL_Job { JobId = srv.GetJobId(), JobTypeID = 1, JobTypeDesc = "AIR", JobLocation = "DOMESTIC", JobDate = DateTime.Today, GenInfoId = cust.GenInfoId, InvoiceTo = cust.GenInfoId, Invoiced = false, InActive = false, HasInactiveInvoice = false, AddDt = DateTime.Now, EditDt = DateTime.Now };
-            job.JobRefPrefix = string.Format("{0:yy}A", DateTime.Today);
-            job.JobRef = string.Format("{0:D5}", srv.GetJobReference(job.JobRefPrefix));
-            job.JobNumber = job.JobRefPrefix + job.JobRef;
-            srv.SaveJob(job, false, new List<KeyValuePair<string, string>>());
+            TBL_Job job = Books.Job(cust.GenInfoId);
             string ids;
             srv.AddExpenses(out ids, new XElement("NewDataSet", new XElement("ExpenseDetails",
                 new XElement("JExpDate", DateTime.Today), new XElement("ExpAmount", expense), new XElement("JobIncTypeID", income.JobIncTypeID),
@@ -153,7 +149,7 @@ namespace TELSATOR.Tests
         /// <summary>Calls a handler with its own arguments, its message boxes answered as Ui.Click does.</summary>
         public static void Call(object form, string handler, params object[] args)
         {
-            Ui.Click(new Act(() => form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(form, args)), "Run");
+            Ui.Click(new Make.Act(() => form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(form, args)), "Go");
         }
 
         /// <summary>The rows bound to a grid (through its BindingSource or directly).</summary>
@@ -166,14 +162,7 @@ namespace TELSATOR.Tests
         /// <summary>Ui.Pick with its message boxes answered (and kept) as Ui.Click does.</summary>
         public static void Pick(Form form, string grid, string column, object value, string handler, DialogResult answer = DialogResult.None)
         {
-            Ui.Click(new Act(() => Ui.Pick(form, grid, column, value, handler)), "Run", null, answer);
-        }
-
-        private class Act
-        {
-            private readonly Action act;
-            public Act(Action act) { this.act = act; }
-            public void Run(object sender, EventArgs e) { act(); }
+            Ui.Click(new Make.Act(() => Ui.Pick(form, grid, column, value, handler)), "Go", null, answer);
         }
 
         /// <summary>Runs Invoice Search (from the Invoice tab's Search) for one invoice number; its row.</summary>
@@ -194,15 +183,6 @@ namespace TELSATOR.Tests
             Ui.Get<TextBox>(search, refBox).Text = value;
             Ui.Click(search, "btn_Search_Click");
             return Rows(search, grid).Rows.Cast<DataRow>().Count(r => Equals(r[column], value));
-        }
-
-        /// <summary>The rows bound to the report viewer of the last print viewer opened.</summary>
-        public static DataTable PrintedRows(string viewer)
-        {
-            Form frm = Application.OpenForms.Cast<Form>().Last(f => f.GetType().GetField(viewer, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null);
-            DataGridView grid = Ui.Get<Control>(frm, viewer).Controls.OfType<DataGridView>().Single();
-            frm.Close();
-            return (DataTable)grid.DataSource;
         }
     }
 }

@@ -94,8 +94,8 @@ namespace TELSATOR.Tests
         }
 
         /// <summary>An account (a Debtor, i.e. a customer, unless another type is named) saved
-        /// through the Account tab.</summary>
-        public static void Account(frm_Home home, string name, string phone, string type = "Debtor")
+        /// through the Account tab, with the bank named.</summary>
+        public static void Account(frm_Home home, string name, string phone, string type = "Debtor", string bank = null)
         {
             Ui.Click(home, "AccountToolStripMenuItem_Click");
             Ui.Click(home, "NewToolStripButton_Click");
@@ -104,6 +104,7 @@ namespace TELSATOR.Tests
                 types.SetItemChecked(i, types.Items[i].ToString() == type);
             Ui.Get<TextBox>(home.frmAccount, "txt_AccName").Text = name;
             Ui.Get<DataGridView>(home.frmAccount, "dgv_Phone").Rows[0].Cells["Phone No."].Value = phone;
+            if (bank != null) Books.Choose(home.frmAccount, "cmb_Bank", bank);
             Ui.Click(home, "SaveToolStripButton_Click");
             Assert.Equal(new[] { "RECORD SAVED!" }, Ui.Messages);
         }
@@ -159,7 +160,7 @@ namespace TELSATOR.Tests
 
         /// <summary>A dialog handler that hands the first dialog to handle once (run from the
         /// dialog's message loop, so that the dialogs it opens are answered too), and saves any
-        /// file dialog as saveAs.</summary>
+        /// file dialog as saveAs. A failure in handle closes the dialog and is added to Ui.Messages.</summary>
         public static Action<Form> Once(Action<Form> handle, string saveAs = null)
         {
             bool seen = false;
@@ -175,7 +176,11 @@ namespace TELSATOR.Tests
                 else if (!seen)
                 {
                     seen = true;
-                    dialog.BeginInvoke((Action)(() => handle(dialog)));
+                    dialog.BeginInvoke((Action)(() =>
+                    {
+                        try { handle(dialog); }
+                        catch (Exception e) { Ui.Messages.Add("dialog failed: " + (e.InnerException ?? e).Message); dialog.Close(); }
+                    }));
                 }
             };
         }
@@ -186,7 +191,7 @@ namespace TELSATOR.Tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
-        private class Act
+        internal class Act
         {
             private readonly Action act;
             public Act(Action act) { this.act = act; }

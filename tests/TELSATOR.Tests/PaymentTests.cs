@@ -30,7 +30,7 @@ namespace TELSATOR.Tests
             frm_Payment pay = Books.NewVoucher(home, "Cash", cash.FirstName, "Creditor", null);
             Ui.Get<TextBox>(pay, "txt_Amount").Text = "40";
             Ui.Click(pay, "txt_Amount_Leave");
-            Ui.Click(pay, "btn_Search_Click", Books.Once(dialog => Ui.Pick(dialog, "dgv_PayDropdown", "Customer", creditor.FirstName, "dgv_PayDropdown_CellDoubleClick")));
+            Ui.Click(pay, "btn_Search_Click", Make.Once(dialog => Ui.Pick(dialog, "dgv_PayDropdown", "Customer", creditor.FirstName, "dgv_PayDropdown_CellDoubleClick")));
             Assert.Equal(creditor.FirstName, Ui.Get<ComboBox>(pay, "cmb_PayAC").Text);
             Ui.Click(pay, "btn_Allocate_Click");
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
@@ -52,7 +52,7 @@ namespace TELSATOR.Tests
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
             Assert.Contains("RECORD UPDATED!\n\nDo you want to add a new record?", Ui.Messages);
             DataGridView trail = null;
-            Ui.Click(pay, "btn_PaymentAuditTrail_Click", Books.Once(dialog => { trail = Ui.Get<DataGridView>(dialog, "dg_AuditTrail"); dialog.Close(); }));
+            Ui.Click(pay, "btn_PaymentAuditTrail_Click", Make.Once(dialog => { trail = Ui.Get<DataGridView>(dialog, "dg_AuditTrail"); dialog.Close(); }));
             Assert.Contains(trail.Rows.Cast<DataGridViewRow>(), r => r.Cells.Cast<DataGridViewCell>().Any(c => Equals(c.Value, "PAID IN FULL")));
 
             Ui.Click(home, "PaymentArchiveSearchtoolStripMenuItem_Click");
@@ -76,7 +76,7 @@ namespace TELSATOR.Tests
             Ui.Get<TextBox>(pay, "txt_Amount").Text = "10";
             string alert = null;
             DataTable flagged = null;
-            Ui.Click(pay, "btn_Add_Click", Books.Once(dialog =>
+            Ui.Click(pay, "btn_Add_Click", Make.Once(dialog =>
             {
                 alert = Ui.Get<Label>(dialog, "lbl_Message1").Text;
                 flagged = (DataTable)((BindingSource)Ui.Get<DataGridView>(dialog, "dgv_ChequeDetails1").DataSource).DataSource;
@@ -159,20 +159,6 @@ namespace TELSATOR.Tests
             Choose(pay, "cmb_Payto", payTo);
             if (payToAccount != null) Choose(pay, "cmb_PayAC", payToAccount);
             return pay;
-        }
-
-        /// <summary>A dialog handler run once, on the first dialog; a failure in it closes the
-        /// dialog (rather than leaving it open) and is added to Ui.Messages.</summary>
-        public static Action<Form> Once(Action<Form> handle)
-        {
-            bool seen = false;
-            return dialog =>
-            {
-                if (seen) return;
-                seen = true;
-                try { handle(dialog); }
-                catch (Exception e) { Ui.Messages.Add("dialog failed: " + (e.InnerException ?? e).Message); dialog.Close(); }
-            };
         }
 
         public static void Choose(Form form, string combo, string text)

@@ -48,7 +48,7 @@ namespace TELSATOR.Tests
             Ui.Click(pf, "btn_ProformaInvoiceHistoryAuditTrail_Click", d => { trail = Billing.Rows(d, "dg_AuditTrail"); d.Close(); });
             Assert.Equal("Add", trail.Rows[0]["Action"]);
             Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.Yes);
-            Assert.Equal(number, Billing.PrintedRows("crv_ProformaInvoice").Rows[0]["InvNumber"]);
+            Assert.Equal(number, Books.Printed("crv_ProformaInvoice").Rows[0]["InvNumber"]);
 
             Assert.Equal(1, Billing.ArchiveRows(home, "PorformaInvoiceArchiveSearchtoolStripMenuItem_Click", "frmProformaInvoiceArchiveSearch", "txt_InvRef", number, "dgv_Invoices", "Inv ref"));
             Ui.Click(home, "ProformaInvoiceToolStripMenuItem_Click");
@@ -56,6 +56,23 @@ namespace TELSATOR.Tests
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
             Assert.Contains(Ui.Messages, m => m.StartsWith("RECORD SAVED!"));
             Assert.Equal(105m, Billing.SearchInvoice(home, Billing.Srv().SelectInvoice(job.JobId).InvNumber).Cells["Final Amount"].Value);
+        }
+
+        [Fact]
+        public void InvoiceAndProformaSearchesEachRestoreTheirOwnCriteria()
+        {
+            Billing.ArchiveRows(home, "PorformaInvoiceArchiveSearchtoolStripMenuItem_Click", "frmProformaInvoiceArchiveSearch", "txt_InvRef", "PF-KEPT", "dgv_Invoices", "Inv ref");
+            Billing.ArchiveRows(home, "InvoiceArchiveSearchtoolStripMenuItem_Click", "frmInvArchiveSearch", "txt_InvRef", "INV-KEPT", "dgv_Invoices", "Inv ref");
+            // Opened afresh, each search restores what it last searched for.
+            foreach (Form open in new Form[] { home.frmProformaInvoiceSearch, home.frmInvoiceSearch })
+                if (open != null && !open.IsDisposed) open.Close();
+            Application.DoEvents();
+            Ui.Click(home, "ProformaInvoiceToolStripMenuItem_Click");
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Assert.Equal("PF-KEPT", Ui.Get<TextBox>(home.frmProformaInvoiceSearch, "txt_InvRef").Text);
+            Ui.Click(home, "InvoiceToolStripMenuItem_Click");
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Assert.Equal("INV-KEPT", Ui.Get<TextBox>(home.frmInvoiceSearch, "txt_InvRef").Text);
         }
     }
 }

@@ -27,14 +27,9 @@ namespace TELSATOR.Tests
             Assert.Equal(job.JobNumber, line["Job ref"]);
             Assert.Equal(number, line["Inv ref"]);
             Assert.Equal(105m, line["Inv amount"]);
-            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
-            Assert.StartsWith("RECORD SAVED!", Ui.Messages.Last());
-            string rvRef = Ui.Get<Label>(rv, "lbl_ReceiptNoValue").Text;
 
             // Found in Receipt Search, the receipt is loaded back into its form with its line.
-            Ui.Click(home, "SearchToolStripButton_Click");
-            Ui.Get<TextBox>(home.frmReceiptSearch, "txt_RVRef").Text = rvRef;
-            Ui.Click(home.frmReceiptSearch, "btn_Search_Click");
+            string rvRef = SaveAndSearch(rv);
             Billing.Pick(home.frmReceiptSearch, "dgv_Receipts", "RV ref", rvRef, "dgv_Receipts_CellDoubleClick");
             line = Billing.Rows(rv, "dgv_Receipt").Rows.Cast<DataRow>().Single();
             Assert.Equal(40m, line["Amount"]);
@@ -48,7 +43,7 @@ namespace TELSATOR.Tests
             Assert.Equal(1, Billing.ArchiveRows(home, "ReceiptArchiveSearchtoolStripMenuItem_Click", "frmReceiptArchiveSearch", "txt_RVRef", rvRef, "dgv_Receipts", "RV ref"));
             Ui.Click(home, "Receipt2VToolStripMenuItem_Click");
             Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.Yes);
-            DataRow printed = Billing.PrintedRows("crv_ReceiptPrint").Rows[0];
+            DataRow printed = Books.Printed("crv_ReceiptPrint").Rows[0];
             Assert.Equal(rvRef, printed["RV_ref"]);
             Assert.Equal(number, printed["Inv_ref"]);
             Assert.Equal(40m, printed["Amount"]);
@@ -69,27 +64,46 @@ namespace TELSATOR.Tests
             Assert.Equal(65m, Billing.Rows(OpenReceipt(job, 0m), "dgv_Receipt").Rows[0]["Balance"]);
         }
 
-        /// <summary>A new receipt by invoice from the job's customer, in cash, the amount allocated.</summary>
-        private frm_Receipt OpenReceipt(TBL_Job job, decimal amount)
+        [Fact]
+        public void ReceiptOnAccountIsSavedFoundBySearchAndPrinted()
+        {
+            TBL_Job job = Billing.NewJob(100m);
+            string rvRef = SaveAndSearch(OpenReceipt(job, 30m, "ON ACCOUNT"));
+            Assert.Equal(30m, Billing.Rows(home.frmReceiptSearch, "dgv_Receipts").Rows.Cast<DataRow>().Single(r => Equals(r["RV ref"], rvRef))["Amount"]);
+            Ui.Click(home, "Receipt2VToolStripMenuItem_Click");
+            Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.Yes);
+            Assert.Equal(30m, Books.Printed("crv_ReceiptPrint").Rows.Cast<DataRow>().Single(r => Equals(r["RV_ref"], rvRef))["Amount"]);
+        }
+
+        /// <summary>Saves the receipt through Home's toolbar and searches it in Receipt Search; its reference.</summary>
+        private string SaveAndSearch(frm_Receipt rv)
+        {
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD SAVED!", Ui.Messages.Last());
+            string rvRef = Ui.Get<Label>(rv, "lbl_ReceiptNoValue").Text;
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmReceiptSearch, "txt_RVRef").Text = rvRef;
+            Ui.Click(home.frmReceiptSearch, "btn_Search_Click");
+            return rvRef;
+        }
+
+        /// <summary>A new receipt (by invoice unless named) from the job's customer, in cash, the amount allocated.</summary>
+        private frm_Receipt OpenReceipt(TBL_Job job, decimal amount, string by = "INVOICE")
         {
             string cash = Books.Account(5).FirstName;
             string customer = Billing.Srv().SelectAccount(job.GenInfoId.Value).FirstName;
             Ui.Click(home, "Receipt2VToolStripMenuItem_Click");
             Ui.Click(home, "NewToolStripButton_Click");
             frm_Receipt rv = home.frmReceipt;
-            Select(rv, "cmb_ReceiptBy", "INVOICE");
-            Ui.Click(rv, "btn_Search_Click", d => Ui.Pick(d, "dgv_ReceiptFrom", "CustomerName", customer, "dgv_ReceiptFrom_CellDoubleClick"));
-            Select(rv, "cmb_Mode", "Cash");
-            Select(rv, "cmb_Account", cash);
+            Books.Choose(rv, "cmb_ReceiptBy", by);
+            // The customer list of the search lists no one for ON ACCOUNT: the customer is chosen in its box.
+            if (by == "ON ACCOUNT") Books.Choose(rv, "cmb_InvoiceTo", customer);
+            else Ui.Click(rv, "btn_Search_Click", d => Ui.Pick(d, "dgv_ReceiptFrom", "CustomerName", customer, "dgv_ReceiptFrom_CellDoubleClick"));
+            Books.Choose(rv, "cmb_Mode", "Cash");
+            Books.Choose(rv, "cmb_Account", cash);
             Ui.Get<TextBox>(rv, "txt_Amount").Text = amount.ToString("0.000");
-            if (amount > 0) Ui.Click(rv, "btn_Allocate_Click");
+            if (amount > 0 && by != "ON ACCOUNT") Ui.Click(rv, "btn_Allocate_Click");
             return rv;
-        }
-
-        private static void Select(Form form, string combo, string text)
-        {
-            ComboBox cmb = Ui.Get<ComboBox>(form, combo);
-            cmb.SelectedIndex = cmb.FindStringExact(text);
         }
     }
 }

@@ -77,7 +77,7 @@ namespace TELSATOR.Tests
             Application.DoEvents();
             string wrong = (DateTime.Today.Day % 28 + 1).ToString();
             List<string> said = new List<string>();
-            Ui.Click(home, "MarkUpRepToolStripMenuItem_Click", Books.Once(dialog =>
+            Ui.Click(home, "MarkUpRepToolStripMenuItem_Click", Make.Once(dialog =>
             {
                 Ui.Get<TextBox>(dialog, "txt_Password").Text = wrong;
                 Ui.Click(dialog, "btn_Ok_Click");
@@ -102,7 +102,7 @@ namespace TELSATOR.Tests
         /// <summary>Opens a report behind the security wall through Home's menu, typing today's day as its password.</summary>
         private T Walled<T>(string menu, Func<T> tab) where T : Form
         {
-            Ui.Click(home, menu, Books.Once(dialog =>
+            Ui.Click(home, menu, Make.Once(dialog =>
             {
                 Ui.Get<TextBox>(dialog, "txt_Password").Text = DateTime.Today.Day.ToString();
                 Ui.Click(dialog, "btn_Ok_Click");
