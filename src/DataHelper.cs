@@ -93,6 +93,16 @@ namespace TELSATOR
             shapeContainer.Dispose();
         }
 
+        /// <summary>
+        /// Binds the grid to its BindingSource afresh after the source's data changed: Mono's grid
+        /// rebuilds its columns and rows only when its DataSource is set (a Mono mend).
+        /// </summary>
+        public static void Rebind(DataGridView grid, BindingSource source)
+        {
+            grid.DataSource = null;
+            grid.DataSource = source;
+        }
+
         #endregion
 
         #region DataTable

@@ -540,9 +540,7 @@ namespace TELSATOR
             // 0 and 1 (Rank, Year).
             string[] arr = { "Rank", "Year", "Type", "Jobs" };
             _source.DataSource = DataHelper.ToUnSortedDataTable(arr, rl);
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            dgv_JobsOnDashBoard.DataSource = null;
-            dgv_JobsOnDashBoard.DataSource = _source;
+            DataHelper.Rebind(dgv_JobsOnDashBoard, _source);
 
             //Hide ID
             int count = dgv_JobsOnDashBoard.ColumnCount - 1;

@@ -113,9 +113,7 @@ namespace TELSATOR
                         try
                         {
                         _source1.DataSource = DataHelper.ToSortedDataTable(SortedList, exp);
-                        // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-                        dgv_ChequeDetails1.DataSource = null;
-                        dgv_ChequeDetails1.DataSource = _source1;
+                        DataHelper.Rebind(dgv_ChequeDetails1, _source1);
                         // The three right-most columns are hidden. With fewer than three columns
                         // an index throws, the catch absorbs it, and the grid stays as bound.
                         cols = dgv_ChequeDetails1.ColumnCount - 1;
@@ -138,9 +136,7 @@ namespace TELSATOR
                         try
                         {
                         _source2.DataSource = DataHelper.ToSortedDataTable(SortedList, pay);
-                        // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-                        dgv_ChequeDetails2.DataSource = null;
-                        dgv_ChequeDetails2.DataSource = _source2;
+                        DataHelper.Rebind(dgv_ChequeDetails2, _source2);
                         cols = dgv_ChequeDetails2.ColumnCount - 1;
                         dgv_ChequeDetails2.Columns[cols].Visible = false;
                         dgv_ChequeDetails2.Columns[cols - 1].Visible = false;
@@ -161,9 +157,7 @@ namespace TELSATOR
                         try
                         {
                         _source1.DataSource = DataHelper.ToSortedDataTable(SortedList, chq);
-                        // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-                        dgv_ChequeDetails1.DataSource = null;
-                        dgv_ChequeDetails1.DataSource = _source1;
+                        DataHelper.Rebind(dgv_ChequeDetails1, _source1);
                         cols = dgv_ChequeDetails1.ColumnCount - 1;
                         dgv_ChequeDetails1.Columns[cols].Visible = false;
                         dgv_ChequeDetails1.Columns[cols - 1].Visible = false;

@@ -423,9 +423,7 @@ namespace TELSATOR
                 "Invoiced","HasInactiveInvoice","IsExpensePaid","JobExpenseId","JobID" };
             List<sp_GetExpenseSearchDetailResult> ExpData = new List<sp_GetExpenseSearchDetailResult>();
             _source2.DataSource = DataHelper.ToUnSortedDataTable<sp_GetExpenseSearchDetailResult>(hidecolumns, ExpData);
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            dgv_AllExpense.DataSource = null;
-            dgv_AllExpense.DataSource = _source2;
+            DataHelper.Rebind(dgv_AllExpense, _source2);
             // The last 11 columns are hidden by position, so this depends on the property order of
             // sp_GetExpenseSearchDetailResult. Adding or moving a property changes which columns
             // are hidden. BindDataGridView hides the same 11.
@@ -607,9 +605,7 @@ namespace TELSATOR
             DGVAllExpRowCount = ExpData.Rows.Count;
             AddRowIndex = DGVAllExpRowCount + 1;
             _source2.DataSource = ExpData;
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            dgv_AllExpense.DataSource = null;
-            dgv_AllExpense.DataSource = _source2;
+            DataHelper.Rebind(dgv_AllExpense, _source2);
 
             int index = dgv_AllExpense.ColumnCount - 1;
             dgv_AllExpense.Columns[index].Visible = false;

@@ -2137,9 +2137,7 @@ namespace TELSATOR
             this.dgv_Payment.DataSource = this._source;
 
             _source.DataSource = DataHelper.ToUnSortedDataTable(DGVColName, DGVlist);
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            this.dgv_Payment.DataSource = null;
-            this.dgv_Payment.DataSource = this._source;
+            DataHelper.Rebind(this.dgv_Payment, this._source);
 
             // The last three columns (Debtor, JobId, JobIncTypeID) are hidden by counting back
             // from the end, so JobId and JobIncTypeID must stay last in DGVColName.
@@ -2197,9 +2195,7 @@ namespace TELSATOR
             this.dgv_Payment.DataSource = this._source;
 
             _source.DataSource = DataHelper.ToUnSortedDataTable(DGVColName, DGVlist);
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            this.dgv_Payment.DataSource = null;
-            this.dgv_Payment.DataSource = this._source;
+            DataHelper.Rebind(this.dgv_Payment, this._source);
 
             // For debtor rows only JobId and JobIncTypeID, the last two, are hidden here.
             int col = dgv_Payment.ColumnCount - 1;
@@ -2790,9 +2786,7 @@ namespace TELSATOR
             this.dgv_Payment.DataSource = this._source;
 
             _source.DataSource = DataHelper.ToUnSortedDataTable(DGVColName, Creditor);
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            this.dgv_Payment.DataSource = null;
-            this.dgv_Payment.DataSource = this._source;
+            DataHelper.Rebind(this.dgv_Payment, this._source);
 
             int col = dgv_Payment.ColumnCount - 1;
             dgv_Payment.Columns[col].Visible = false;
@@ -2842,9 +2836,7 @@ namespace TELSATOR
             this.dgv_Payment.DataSource = this._source;
 
             _source.DataSource = DataHelper.ToUnSortedDataTable(DGVColName, Debtor);
-            // Mono's grid rebuilds its columns and rows only when its DataSource is set afresh.
-            this.dgv_Payment.DataSource = null;
-            this.dgv_Payment.DataSource = this._source;
+            DataHelper.Rebind(this.dgv_Payment, this._source);
 
             int col = dgv_Payment.ColumnCount - 1;
             dgv_Payment.Columns[col].Visible = false;
