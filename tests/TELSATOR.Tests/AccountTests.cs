@@ -45,9 +45,7 @@ namespace TELSATOR.Tests
             Assert.Equal(new[] { "RECORD UPDATED!" }, Ui.Messages);
 
             Ui.Click(home, "AccountArchiveSearchStripMenuItem_Click");
-            Ui.Get<TextBox>(home.frmAccountArchiveSearch, "txt_AcctName").Text = name;
-            Ui.Click(home.frmAccountArchiveSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmAccountArchiveSearch, "dgv_Accounts", "Account name", name);
+            Make.Find(home.frmAccountArchiveSearch, "txt_AcctName", name, "dgv_Accounts", "Account name");
             Assert.Equal("desk@example.com", Ui.Get<TextBox>(home.frmAccount, "txt_Email").Text);
 
             string file = Path.Combine(Path.GetTempPath(), Make.Unique("trail") + ".xls");

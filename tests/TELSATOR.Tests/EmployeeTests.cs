@@ -45,9 +45,7 @@ namespace TELSATOR.Tests
             Assert.StartsWith("RECORD SAVED!", Ui.Messages.Single());
 
             Ui.Click(home, "SearchToolStripButton_Click");
-            Ui.Get<TextBox>(home.frmEmpSearch, "txt_Employee").Text = employee;
-            Ui.Click(home.frmEmpSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmEmpSearch, "dgv_Employees", "Employee", employee);
+            Make.Find(home.frmEmpSearch, "txt_Employee", employee, "dgv_Employees", "Employee");
             Assert.Equal(user, Ui.Get<TextBox>(form, "txt_UserName").Text);
             Assert.Equal("880101234", Ui.Get<TextBox>(form, "txt_CPR").Text);
             Assert.Equal(3, ((Sec_Group)roles.SelectedItem).GID);
@@ -60,15 +58,11 @@ namespace TELSATOR.Tests
             Assert.StartsWith("RECORD UPDATED!", Ui.Messages.Single());
 
             Ui.Click(home, "EmployeeArchiveSearchtoolStripMenuItem_Click");
-            Ui.Get<TextBox>(home.frmEmployeeArchiveSearch, "txt_Employee").Text = employee;
-            Ui.Click(home.frmEmployeeArchiveSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmEmployeeArchiveSearch, "dgv_Employees", "Employee", employee);
+            Make.Find(home.frmEmployeeArchiveSearch, "txt_Employee", employee, "dgv_Employees", "Employee");
             Assert.Equal("EDITED", Ui.Get<TextBox>(form, "txt_LastName").Text);
 
             // Opened next, an employee with no visas, passports or bank accounts shows none.
-            Ui.Get<TextBox>(home.frmEmployeeArchiveSearch, "txt_Employee").Text = bare;
-            Ui.Click(home.frmEmployeeArchiveSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmEmployeeArchiveSearch, "dgv_Employees", "Employee", bare);
+            Make.Find(home.frmEmployeeArchiveSearch, "txt_Employee", bare, "dgv_Employees", "Employee");
             Assert.Equal(new object[] { "", "", "" }, new[] { "dgv_Visa", "dgv_Pass", "dgv_Bank" }.Select(g => Ui.Get<DataGridView>(form, g).Rows[0].Cells[0].Value));
         }
 

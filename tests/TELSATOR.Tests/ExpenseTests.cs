@@ -32,15 +32,11 @@ namespace TELSATOR.Tests
             Assert.Contains(trail.Rows.Cast<DataGridViewRow>(), r => Equals(r.Cells["Change To"].Value, "25.000"));
 
             Ui.Click(home, "SearchToolStripButton_Click");
-            Ui.Get<TextBox>(home.frmExpSearch, "txt_JobRef").Text = job;
-            Ui.Click(home.frmExpSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmExpSearch, "dgv_Expense", "Job ref", job);
+            Make.Find(home.frmExpSearch, "txt_JobRef", job, "dgv_Expense", "Job ref");
             Assert.Equal(25m, Ui.Get<DataGridView>(home.frmExpense, "dgv_AllExpense").Rows[0].Cells["Exp amount"].Value);
 
             Ui.Click(home, "ExpenseArchiveSearchtoolStripMenuItem_Click");
-            Ui.Get<TextBox>(home.frmExpenseArchiveSearch, "txt_JobRef").Text = job;
-            Ui.Click(home.frmExpenseArchiveSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmExpenseArchiveSearch, "dgv_Expense", "Job ref", job);
+            Make.Find(home.frmExpenseArchiveSearch, "txt_JobRef", job, "dgv_Expense", "Job ref");
             Assert.Equal(job, Ui.Get<DataGridView>(home.frmExpense, "dgv_AllExpense").Rows[0].Cells["Job ref"].Value);
         }
 

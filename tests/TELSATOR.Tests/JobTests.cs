@@ -25,9 +25,7 @@ namespace TELSATOR.Tests
             string job = Make.Job(home, customer, manifest);
 
             Ui.Click(home, "SearchToolStripButton_Click");
-            Ui.Get<TextBox>(home.frmJobSearch, "txt_JobRef").Text = job;
-            Ui.Click(home.frmJobSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmJobSearch, "dgv_Jobs", "Job ref", job);
+            Make.Find(home.frmJobSearch, "txt_JobRef", job, "dgv_Jobs", "Job ref");
             Assert.Equal(customer, Ui.Get<ComboBox>(home.frmJob, "cmb_Cust").Text);
             Assert.Equal(manifest, Ui.Get<DataGridView>(home.frmJob, "dgv_JobDetails").Rows[0].Cells[0].Value);
 
@@ -36,9 +34,7 @@ namespace TELSATOR.Tests
             Assert.StartsWith("RECORD UPDATED!", Ui.Messages.Single());
 
             Ui.Click(home, "JobArchiveSearchtoolStripMenuItem_Click");
-            Ui.Get<TextBox>(home.frmJobArchiveSearch, "txt_JobRef").Text = job;
-            Ui.Click(home.frmJobArchiveSearch, "btn_Search_Click");
-            Make.DoubleClick(home.frmJobArchiveSearch, "dgv_Jobs", "Job ref", job);
+            Make.Find(home.frmJobArchiveSearch, "txt_JobRef", job, "dgv_Jobs", "Job ref");
             Assert.Equal("TWO PALLETS", Ui.Get<TextBox>(home.frmJob, "txt_ShipDetail").Text);
 
             DataGridView trail = null;
@@ -156,6 +152,15 @@ namespace TELSATOR.Tests
             DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells[column].Value, value));
             MethodInfo raise = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
             Ui.Click(new Act(() => raise.Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, row.Index) })), "Go");
+        }
+
+        /// <summary>In a search form: types the value into the box, searches, and double-clicks the
+        /// grid row whose column holds it.</summary>
+        public static void Find(Form search, string box, string value, string grid, string column)
+        {
+            Ui.Get<TextBox>(search, box).Text = value;
+            Ui.Click(search, "btn_Search_Click");
+            DoubleClick(search, grid, column, value);
         }
 
         /// <summary>A dialog handler that hands the first dialog to handle once (run from the
