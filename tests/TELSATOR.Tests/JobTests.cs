@@ -178,7 +178,8 @@ namespace TELSATOR.Tests
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(owner)).Text = saveAs;
                     ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(owner)).PerformClick();
                 }
-                else if (!seen)
+                // Taken once its window exists: BeginInvoke needs the dialog's handle.
+                else if (!seen && dialog.IsHandleCreated)
                 {
                     seen = true;
                     dialog.BeginInvoke((Action)(() =>
