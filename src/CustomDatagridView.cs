@@ -4,7 +4,7 @@ namespace TELSATOR
 {
     /// <summary>
     /// Grid where Tab moves like Enter. Tab can arrive through either override, so both handle it.
-    /// The base Tab handling still runs after the Enter move.
+    /// The base Tab handling does not run after the Enter move.
     /// </summary>
     class CustomDatagridView : DataGridView
     {
@@ -12,7 +12,7 @@ namespace TELSATOR
         {
             if (e.KeyCode == Keys.Tab)
             {
-                this.ProcessEnterKey(e.KeyData);
+                return this.ProcessEnterKey(e.KeyData);
             }
             return base.ProcessDataGridViewKey(e);
         }
@@ -21,7 +21,7 @@ namespace TELSATOR
             Keys key = (keyData & Keys.KeyCode);
             if (key == Keys.Tab)
             {
-                this.ProcessEnterKey(keyData);
+                return this.ProcessEnterKey(keyData);
             }
             return base.ProcessDialogKey(keyData);
         }
