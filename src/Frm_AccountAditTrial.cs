@@ -65,7 +65,7 @@ namespace TELSATOR
 
             DGVRowCount = receiptList.Count();
 
-            // When the service returns no entries the grid is left as it was, and _AId still
+            // When the service returns no entries the grid is emptied, and _AId still
             // changes to the new account.
             if (DGVRowCount > 0)
             {
@@ -95,6 +95,12 @@ namespace TELSATOR
                 dg_AuditTrail.DataSource = dt;
                 dg_AuditTrail.ReadOnly = true;
                 dg_AuditTrail.ClearSelection();
+            }
+            else
+            {
+                dg_AuditTrail.DataSource = null;
+                dg_AuditTrail.Columns.Clear();
+                dg_AuditTrail.Rows.Clear();
             }
         }             
 
