@@ -720,11 +720,16 @@ namespace TELSATOR
                                 bool result3 = false;
                                 if(!string.IsNullOrEmpty(txt_CPR.Text.Trim())) result3 = ValidateDuplicateCPRNumber(txt_CPR.Text.Trim(), txt_AccName.Text.Trim(), null, accTypeIds);
                                 if (!string.IsNullOrEmpty(txt_CRNo.Text.Trim())) result4 = ValidateDuplicateCRNumber(txt_AccName.Text.Trim(), txt_CRNo.Text.Trim(), null);
-                                if (result3)
+                                if (result3 || result4)
                                 {
                                     if (result3)
                                     {
                                         string msg = String.Format("CPR Number({0}) already exist ", txt_CPR.Text.Trim());
+                                        MessageBox.Show(msg, "Duplicate Account Name Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    }
+                                    if (result4)
+                                    {
+                                        string msg = String.Format("CR Number({0}) already exist ", txt_CRNo.Text.Trim());
                                         MessageBox.Show(msg, "Duplicate Account Name Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
                                 }
@@ -846,13 +851,14 @@ namespace TELSATOR
             if (FaxList.Count() > 0)
                 li.AddRange(FaxList);
             bool res = false;
+            decimal? typedOpnBal = acc.OpeningBalAmount;
             // One account record is saved per checked type. Each gets its own id from the service
             // and is sent with the same contact list.
             foreach (ComboboxItem item in chkcmb_AcType.CheckedItems)
             {
                 // A type named exactly "Debtor" is stored with a zero opening balance, whatever
                 // was typed.
-                acc.OpeningBalAmount = item.Text == "Debtor" ? Convert.ToDecimal("0.00") : acc.OpeningBalAmount;
+                acc.OpeningBalAmount = item.Text == "Debtor" ? Convert.ToDecimal("0.00") : typedOpnBal;
                 acc.GenInfoId = srv.GetAccountId();
                 acc.TypeId = (int?)item.Value;
                 acc.TypeName = item.Text;
@@ -900,11 +906,16 @@ namespace TELSATOR
                                 bool result3 = false;
                                 if (!string.IsNullOrEmpty(txt_CPR.Text.Trim())) result3 = ValidateDuplicateCPRNumber(txt_CPR.Text.Trim(), txt_AccName.Text.Trim(), Convert.ToInt32(id), accTypeIds);
                                 if (!string.IsNullOrEmpty(txt_CRNo.Text.Trim())) result4 = ValidateDuplicateCRNumber(txt_AccName.Text.Trim(), txt_CRNo.Text.Trim(), Convert.ToInt32(id));
-                                if (result3)
+                                if (result3 || result4)
                                 {
                                     if (result3)
                                     {
                                         string msg = String.Format("CPR Number({0}) already exist ", txt_CPR.Text.Trim());
+                                        MessageBox.Show(msg, "Duplicate Account Name Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                    }
+                                    if (result4)
+                                    {
+                                        string msg = String.Format("CR Number({0}) already exist ", txt_CRNo.Text.Trim());
                                         MessageBox.Show(msg, "Duplicate Account Name Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                     }
                                 }

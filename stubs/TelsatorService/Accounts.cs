@@ -142,7 +142,7 @@ namespace TelsatorService
         public bool ValidateDuplicateCRNumber(string AccountName, string CRNumber, System.Nullable<int> id)
         {
             CheckSession();
-            return Store.Of<TBL_Account>().Any(a => a.GenInfoId != id && SameText(a.CRNo, CRNumber));
+            return Store.Of<TBL_Account>().Any(a => a.GenInfoId != id && !SameText(a.FirstName, AccountName) && SameText(a.CRNo, CRNumber));
         }
 
         /// <summary>Upsert by GenInfoId. An edit sends neither the type, the bank nor the "added"
