@@ -809,6 +809,7 @@ namespace TELSATOR
 
             lineChart.Invalidate();
             pnl_JobAnalysis.Controls.Add(lineChart);
+            lineChart.BringToFront();
         }
         /// <summary>
         /// Draws one year's split as three slices in the fixed order Sea, Land, Air. The indices 0
@@ -867,6 +868,7 @@ namespace TELSATOR
 
             pieChart.Invalidate();
             pnl_JobAllocation.Controls.Add(pieChart);
+            pieChart.BringToFront();
         }
         /// <summary>
         /// Rebuilds the total message and pie chart for the chosen year. It also fires when
