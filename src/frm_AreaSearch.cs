@@ -75,6 +75,8 @@ namespace TELSATOR
         {
             int RowIndex = e.RowIndex;
             DataGridViewRow row = new DataGridViewRow();
+            if (RowIndex < 0 && dgv_Area.SelectedRows.Count == 0)
+                return;
             area = new TELSATOR_Service.Area();
 
             // A double-click on the header gives RowIndex -1, so the first selected row is used
