@@ -199,6 +199,11 @@ namespace TELSATOR
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
+            }
 
         }
 
