@@ -82,6 +82,8 @@ namespace TELSATOR
         {
             int row_no = e.RowIndex;
             DataGridViewRow myrow = new DataGridViewRow();
+            if (row_no < 0 && this.dgv_Carrier.SelectedRows.Count == 0)
+                return;
             // carrier is only set when a row is double-clicked. If the form is closed any other
             // way, it stays as it was.
             carrier = new TBL_Carrier();
