@@ -247,6 +247,11 @@ namespace TELSATOR
                 btn_Preview.Enabled = true;
                 FillFooterData();
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
+            }
 
             Cursor.Current = Cursors.Default;
         }
@@ -349,6 +354,7 @@ namespace TELSATOR
                                     };
 
             DataTable li_chequeinuse = new DataTable();
+            DGVRowCount = 0;
             try
             {
                 // The service returns the table as compressed bytes. On any failure the grid is
