@@ -163,15 +163,14 @@ namespace TELSATOR
                     srv.Endpoint.Behaviors.Add(new AuthorizeUserToken.ClientMessageBehaviour());
                     int max = srv.MaxCountryColumn();
                     string country = txt_Country.Text.Trim();
-                    // The new id comes from the service and is shown before the insert. From then
-                    // on the code box is filled, so the next save click goes to Edit unless the
+                    // The new id comes from the service and is shown once the insert succeeds. From
+                    // then on the code box is filled, so the next save click goes to Edit unless the
                     // form is cleared.
-                    txt_CountryCode.Text = Convert.ToString(max);
-
                     bool resultInsert = srv.AddCountry(max, country, chk_inactive.Checked);
 
                     if (resultInsert)
                     {
+                        txt_CountryCode.Text = Convert.ToString(max);
                         // Yes clears the form for a new entry. No keeps the saved record shown, so
                         // another click edits it.
                         if (MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?",
@@ -185,7 +184,7 @@ namespace TELSATOR
                     }
                     else
                     {
-                        // No clears the form. Yes keeps the entries, including the code set above.
+                        // No clears the form. Yes keeps the entries.
                         if (MessageBox.Show("RECORD NOT SAVED!\n\nDo you want to try again?",
                             "Country", MessageBoxButtons.YesNo, MessageBoxIcon.Stop) == DialogResult.No)
                         {
@@ -269,10 +268,9 @@ namespace TELSATOR
                 }
                 else
                 {
-                    // Reads the country last picked in the search dialog, so this branch relies on
-                    // Search having set frmCountrySearch.
-                    Country c = frmHome.frmCountrySearch.country;
-                    if (c.Inactive)
+                    // Reads the country last picked in the search dialog, when there is one.
+                    Country c = frmHome.frmCountrySearch != null ? frmHome.frmCountrySearch.country : null;
+                    if (c != null && c.Inactive)
                         chk_inactive.Checked = true;
                 }
 
