@@ -74,6 +74,10 @@ namespace TELSATOR
             // and that needs a selection to exist.
             int index = e.RowIndex;
             DataGridViewRow dgvrow = new DataGridViewRow();
+            if (index < 0 && dgv_Country.SelectedRows.Count == 0)
+            {
+                return;
+            }
             country = new TELSATOR_Service.Country();
 
             if (index < 0)
