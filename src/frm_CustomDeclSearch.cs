@@ -80,6 +80,8 @@ namespace TELSATOR
             DataGridViewRow myrow = new DataGridViewRow();
             // custom is only set when a row is double-clicked. If the form is closed any other
             // way, it stays as it was.
+            if (row_no < 0 && this.dgv_custom.SelectedRows.Count == 0)
+                return;
             custom = new TBL_InvType();
             if (row_no < 0)
             {
