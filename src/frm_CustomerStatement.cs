@@ -248,6 +248,11 @@ namespace TELSATOR
             {
                 Cursor.Current = Cursors.WaitCursor;
                 List<string> Parameter = FetchData(0);
+                if (Parameter == null)
+                {
+                    Cursor.Current = Cursors.Default;
+                    return;
+                }
                 List<string> ParameterReport = new List<string>();
                 // Only entries 0, 1 and 3 of FetchData's list are sent: account id, customer type
                 // and To date. The summary has no From date or range flag, which is why its radio
@@ -316,6 +321,11 @@ namespace TELSATOR
             {
                 Cursor.Current = Cursors.WaitCursor;
                 List<string> Parameter = FetchData(0);
+                if (Parameter == null)
+                {
+                    Cursor.Current = Cursors.Default;
+                    return;
+                }
                 ParameterReport = new List<string>();
                 ParameterReport.Add(Parameter[0]);
                 ParameterReport.Add(Parameter[1]);
@@ -376,6 +386,12 @@ namespace TELSATOR
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     Parameter = FetchData(0);
+                    if (Parameter == null)
+                    {
+                        Cursor.Current = Cursors.Default;
+                        dlg.Dispose();
+                        return;
+                    }
                     ParameterReport = new List<string>();
                     ParameterReport.Add(Parameter[0]);
                     ParameterReport.Add(Parameter[1]);
@@ -415,6 +431,10 @@ namespace TELSATOR
             try
             {
                 Process[] allOutlook = Process.GetProcessesByName("OUTLOOK");
+                if (allOutlook.Length > 0 && MessageBox.Show(this, "The mail client will be closed. Unsaved work in it may be lost. Continue?", "Email", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+                {
+                    return;
+                }
                 foreach (Process process in allOutlook)
                 {
                     process.Kill();
