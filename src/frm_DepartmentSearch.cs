@@ -82,6 +82,8 @@ namespace TELSATOR
         private void dgv_Department_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int RowIndex = e.RowIndex;
+            if (RowIndex < 0 && dgv_Department.SelectedRows.Count == 0)
+                return;
             DataGridViewRow row = new DataGridViewRow();
             dept = new TELSATOR_Service.TBL_Department();
 
