@@ -1461,9 +1461,9 @@ namespace TELSATOR
                     _nationality = "";
                 }
 
-                string _issueDate = string.Format("{0:dd/MM/yyyy}", dtp_PassIssueDate.Value);
+                string _issueDate = string.Format(CultureInfo.InvariantCulture, "{0:dd/MM/yyyy}", dtp_PassIssueDate.Value);
 
-                string _expDate = string.Format("{0:dd/MM/yyyy}", dtp_PassExpiryDate.Value);
+                string _expDate = string.Format(CultureInfo.InvariantCulture, "{0:dd/MM/yyyy}", dtp_PassExpiryDate.Value);
 
                 dgv_Pass.Rows.Insert(PassCounter, new object[] { txt_PassNo.Text, 
                                                                         _issueDate, 
@@ -1546,9 +1546,9 @@ namespace TELSATOR
                     _country = "";
                 }
 
-                string _issueDate = string.Format("{0: dd/MM/yyyy}", dtp_VisaIssueDate.Value);
+                string _issueDate = string.Format(CultureInfo.InvariantCulture, "{0: dd/MM/yyyy}", dtp_VisaIssueDate.Value);
 
-                string _expDate = string.Format("{0: dd/MM/yyyy}", dtp_VisaExpiryDate.Value);
+                string _expDate = string.Format(CultureInfo.InvariantCulture, "{0: dd/MM/yyyy}", dtp_VisaExpiryDate.Value);
 
                 dgv_Visa.Rows.Insert(VisaCounter, new object[] { txt_Visa.Text, 
                                                                         _issueDate, 
@@ -1751,7 +1751,7 @@ namespace TELSATOR
         {
             if (PassCounter > 0)
             {
-                PassCounter--;
+                PassCounter = Math.Max(0, PassCounter - e.RowCount);
             }
         }
 
@@ -1759,7 +1759,7 @@ namespace TELSATOR
         {
             if (VisaCounter > 0)
             {
-                VisaCounter--;
+                VisaCounter = Math.Max(0, VisaCounter - e.RowCount);
             }
         }
 
@@ -1767,7 +1767,7 @@ namespace TELSATOR
         {
             if (BankCounter > 0)
             {
-                BankCounter--;
+                BankCounter = Math.Max(0, BankCounter - e.RowCount);
             }
         }
 
