@@ -312,8 +312,8 @@ namespace TELSATOR
                     int Rws = 0;
                     foreach (System.Data.DataRow Row in NewDataTable.Rows)
                     {
-                        // Export stops at the first row whose Add_by (column 8) is blank. Later
-                        // rows are not exported, even if filled.
+                        // Rows whose Add_by (column 8) is blank are skipped. Later rows are still
+                        // exported.
                         if (!string.IsNullOrWhiteSpace(Row[8].ToString()))
                         {
                             string AddDate = "";
@@ -341,7 +341,7 @@ namespace TELSATOR
                         }
                         else
                         {
-                            break;
+                            continue;
                         }
                     }
                 }
