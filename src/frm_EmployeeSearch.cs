@@ -296,8 +296,8 @@ namespace TELSATOR
                     foreach (DataRow dr in dt1.Rows)
                     {
 
-                        // Copying stops at the first row whose column 8 is blank; every row after
-                        // it is left out.
+                        // A row whose column 8 is blank is skipped; copying continues with the
+                        // rows after it.
                         if (!string.IsNullOrWhiteSpace(dr[8].ToString()))
                         {
                             String statusFlag = "";
@@ -325,7 +325,7 @@ namespace TELSATOR
                         }
                         else
                         {
-                            break;
+                            continue;
                         }
                     }
                 }
@@ -423,15 +423,15 @@ namespace TELSATOR
         {
             try
             {
-                System.Diagnostics.Process[] localByName = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
-                for (int i = 0; i < localByName.Length; i++)
-                {
-                    Process delprocess = localByName[i];
-                    delprocess.Kill();
-                }
                 // Only Yes continues; No and Cancel do nothing.
                 if (MessageBox.Show("Do you want to email this employee(s) excel file?", "Employees", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    System.Diagnostics.Process[] localByName = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
+                    for (int i = 0; i < localByName.Length; i++)
+                    {
+                        Process delprocess = localByName[i];
+                        delprocess.Kill();
+                    }
                     DataGridView _dv = this.CreateNewDGV();
                     if (_dv != null)
                     {
