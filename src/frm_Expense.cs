@@ -1707,8 +1707,10 @@ namespace TELSATOR
             }
             else
             {
-                // Zero is rejected and the box is normalised to "0.000".
-                if (Convert.ToDouble(txt_Amount.Text.Trim()) == 0)
+                // Zero or text that is not a number is rejected and the box is normalised to
+                // "0.000".
+                double amountValue;
+                if (!double.TryParse(txt_Amount.Text.Trim(), out amountValue) || amountValue == 0)
                 {
                     txt_Amount.Text = "0.000";
                     err_Expense.SetError(txt_Amount, "Amount is required.");
