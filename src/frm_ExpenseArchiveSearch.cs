@@ -956,20 +956,23 @@ namespace TELSATOR
 
             //hide the trailing columns
             int count = dgv_Expense.ColumnCount - 1;
-            // Hides the last eleven columns of the returned table, so the table must have at least
-            // eleven columns. Hidden columns stay bound and can still be read by name, as
+            // Hides the last eleven columns of the returned table when it has at least eleven
+            // columns. Hidden columns stay bound and can still be read by name, as
             // FillFooterData does.
-            dgv_Expense.Columns[count].Visible = false;
-            dgv_Expense.Columns[count - 1].Visible = false;
-            dgv_Expense.Columns[count - 2].Visible = false;
-            dgv_Expense.Columns[count - 3].Visible = false;
-            dgv_Expense.Columns[count - 4].Visible = false;
-            dgv_Expense.Columns[count - 5].Visible = false;
-            dgv_Expense.Columns[count - 6].Visible = false;
-            dgv_Expense.Columns[count - 7].Visible = false;
-            dgv_Expense.Columns[count - 8].Visible = false;
-            dgv_Expense.Columns[count - 9].Visible = false;
-            dgv_Expense.Columns[count - 10].Visible = false;
+            if (count >= 10)
+            {
+                dgv_Expense.Columns[count].Visible = false;
+                dgv_Expense.Columns[count - 1].Visible = false;
+                dgv_Expense.Columns[count - 2].Visible = false;
+                dgv_Expense.Columns[count - 3].Visible = false;
+                dgv_Expense.Columns[count - 4].Visible = false;
+                dgv_Expense.Columns[count - 5].Visible = false;
+                dgv_Expense.Columns[count - 6].Visible = false;
+                dgv_Expense.Columns[count - 7].Visible = false;
+                dgv_Expense.Columns[count - 8].Visible = false;
+                dgv_Expense.Columns[count - 9].Visible = false;
+                dgv_Expense.Columns[count - 10].Visible = false;
+            }
             lbl_NumOfRows.Text = String.Format("{0} Row(s)", DGVRowCount);
 
             // Rebinding the footer to a fresh table clears the previous total. FillFooterData only
@@ -982,6 +985,11 @@ namespace TELSATOR
                 
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
+            }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
             }
 
             // Criteria are saved after every search, including one that failed.
