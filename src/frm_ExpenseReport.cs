@@ -311,6 +311,7 @@ namespace TELSATOR
                 if (rdb_AllJobTypes.Checked)
                 {
                     JobTypeId = 0;
+                    JobId = 0;
                     ExpTitle = "ALL";
                 }
                 else
@@ -350,6 +351,7 @@ namespace TELSATOR
                 if (rdb_AllExpTypes.Checked)
                 {
                     ExpTypeId = 0;
+                    ExpAccId = 0;
                 }
                 else
                 {
