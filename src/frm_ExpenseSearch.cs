@@ -873,20 +873,23 @@ namespace TELSATOR
             _source.DataSource = data;
 
             // Hides the last eleven columns counted from the end of whatever table the service
-            // returned, so the visible set depends on the service's column order. This needs the
-            // grid to hold at least eleven columns.
+            // returned, so the visible set depends on the service's column order. They are hidden
+            // only when the grid holds at least eleven columns.
             int tempval = dgv_Expense.ColumnCount - 1;
-            dgv_Expense.Columns[tempval].Visible = false;
-            dgv_Expense.Columns[tempval - 1].Visible = false;
-            dgv_Expense.Columns[tempval - 2].Visible = false;
-            dgv_Expense.Columns[tempval - 3].Visible = false;
-            dgv_Expense.Columns[tempval - 4].Visible = false;
-            dgv_Expense.Columns[tempval - 5].Visible = false;
-            dgv_Expense.Columns[tempval - 6].Visible = false;
-            dgv_Expense.Columns[tempval - 7].Visible = false;
-            dgv_Expense.Columns[tempval - 8].Visible = false;
-            dgv_Expense.Columns[tempval - 9].Visible = false;
-            dgv_Expense.Columns[tempval - 10].Visible = false;
+            if (tempval >= 10)
+            {
+                dgv_Expense.Columns[tempval].Visible = false;
+                dgv_Expense.Columns[tempval - 1].Visible = false;
+                dgv_Expense.Columns[tempval - 2].Visible = false;
+                dgv_Expense.Columns[tempval - 3].Visible = false;
+                dgv_Expense.Columns[tempval - 4].Visible = false;
+                dgv_Expense.Columns[tempval - 5].Visible = false;
+                dgv_Expense.Columns[tempval - 6].Visible = false;
+                dgv_Expense.Columns[tempval - 7].Visible = false;
+                dgv_Expense.Columns[tempval - 8].Visible = false;
+                dgv_Expense.Columns[tempval - 9].Visible = false;
+                dgv_Expense.Columns[tempval - 10].Visible = false;
+            }
 
             lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
 
@@ -898,6 +901,11 @@ namespace TELSATOR
                 FillFooterData();
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
+            }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
             }
             // The criteria are saved after every search, including one whose fetch failed.
             GenerateXML();
