@@ -37,6 +37,8 @@ namespace TELSATOR
         private string filename;
         private string stOutput;
         private int countRows;
+        private bool exporting;
+        private bool stopRequested;
 
         protected override void Dispose( bool disposing )
         {
@@ -232,6 +234,7 @@ namespace TELSATOR
                 //Check for rows to export.
                 if ( countRows > 0)
                 {
+                    stopRequested = false;
                     btn_Stop.Enabled = true;
                     btn_Close.Enabled = false;
 
@@ -250,8 +253,10 @@ namespace TELSATOR
                     {
                         pgr_One.Increment(1);
                         // DoEvents lets the form repaint and handle clicks during the loop, so
-                        // Stop can run ToCsV on the partial output while this loop is still going.
+                        // Stop can run ToCsV on the partial output; the loop then ends.
                         System.Windows.Forms.Application.DoEvents();
+                        if (stopRequested)
+                            return;
                         StrRowValue += System.Convert.ToString(dGV.Columns[i].HeaderText) + "\t";
                     }
                     // Fields are followed by a tab even when they are last, e.g. title "T" with
@@ -262,6 +267,8 @@ namespace TELSATOR
                     {
                         pgr_Two.Increment(1);
                         System.Windows.Forms.Application.DoEvents();
+                        if (stopRequested)
+                            return;
 
                         //Write the data content in a tabbed format for Excel
                         if(dGV.Rows [j] .Cells [0] .Value != DBNull.Value)
@@ -298,10 +305,11 @@ namespace TELSATOR
                     MessageBox.Show("No data to export.", "Export", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            catch
+            catch (System.Exception ex)
             {
-                // Every failure, including one inside ToCsV, only sets DialogResult to Abort; no
-                // message is shown.
+                // Every failure, including one inside ToCsV, shows its message and sets
+                // DialogResult to Abort.
+                MessageBox.Show(ex.Message, "Export Window", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.DialogResult = DialogResult.Abort;
             }
         }
@@ -402,7 +410,11 @@ namespace TELSATOR
 
         private void btn_Run_Click(object sender, System.EventArgs e)
         {
+            if (exporting)
+                return;
+            exporting = true;
             ExportToExcel("");
+            exporting = false;
         }
 
         private void btn_Stop_MouseHover(object sender, System.EventArgs e)
@@ -430,6 +442,7 @@ namespace TELSATOR
             // this handler runs; setting OK here replaces it, so FormClosed activates rather than
             // disposes.
             this.DialogResult = DialogResult.OK;
+            stopRequested = true;
             lbl_ExpStat.Text = string.Format("Export Status: Export has been cancelled at {0} row(s).", count);
             if (MessageBox.Show("Export cancelled at " + count + " row(s).", "Export Window", MessageBoxButtons.OK, MessageBoxIcon.Information) == DialogResult.OK)
             {
