@@ -231,9 +231,10 @@ namespace TELSATOR
                 MethodInfo meth = typ.GetMethod("AddEdit");
                 meth.Invoke(activeChild, null);
             }
-            catch
+            catch (Exception ex)
             {
                 Cursor.Current = Cursors.Default;
+                MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -1196,6 +1197,7 @@ namespace TELSATOR
             tbPage.Show();
             frmCustomerStatement.TabPg = tbPage;
             frmCustomerStatement.Show();
+            this.tab_MainTabControl.SelectedTab = tbPage;
             Cursor.Current = Cursors.Default;
             UserAccess(TabText);
         }
@@ -1506,7 +1508,8 @@ namespace TELSATOR
             switch (keyData)
             {
                 case Keys.Control | Keys.N:
-                    GetAddNew(); 
+                    if (NewToolStripButton.Enabled)
+                        GetAddNew(); 
                     return true;
 
                 case Keys.Control | Keys.F:
@@ -1514,7 +1517,8 @@ namespace TELSATOR
                     return true;
 
                 case Keys.Control | Keys.S:
-                    GetAddEdit(); 
+                    if (SaveToolStripButton.Enabled)
+                        GetAddEdit(); 
                     return true;
 
                 case Keys.Control | Keys.F4:
@@ -1543,14 +1547,20 @@ namespace TELSATOR
                     e.Cancel = false;
 
                     // End the user's session on the server.
-                    srv = new TELSATORClient();
-                    // Endpoint behaviours must be added before the first call opens the channel;
-                    // WCF does not allow adding them afterwards.
-                    this.srv.Endpoint.Behaviors.Add(new ClientMessageBehaviour());
-                    // The server session is found by the logged-in employee id and deleted by its
-                    // token before Application.Exit ends the message loop.
-                    string tokenStr = srv.GetSessionTokenByUserId(frm_Login.EmployeeId);
-                    srv.DeleteSession(tokenStr);
+                    try
+                    {
+                        srv = new TELSATORClient();
+                        // Endpoint behaviours must be added before the first call opens the channel;
+                        // WCF does not allow adding them afterwards.
+                        this.srv.Endpoint.Behaviors.Add(new ClientMessageBehaviour());
+                        // The server session is found by the logged-in employee id and deleted by its
+                        // token before Application.Exit ends the message loop.
+                        string tokenStr = srv.GetSessionTokenByUserId(frm_Login.EmployeeId);
+                        srv.DeleteSession(tokenStr);
+                    }
+                    catch
+                    {
+                    }
 
                     Application.Exit();
                 }
