@@ -86,10 +86,11 @@ namespace TELSATOR
         {
             int index = e.RowIndex;
             DataGridViewRow row = new DataGridViewRow();
+            if (index < 0 && dgv_IncomeAccount.SelectedRows.Count == 0)
+                return;
             IncAcc = new TBL_JobIncomeAccount();
 
             // A header double-click gives RowIndex -1, so the first selected row is used instead.
-            // At least one row must be selected.
             if (index < 0)
             {
                 row = dgv_IncomeAccount.SelectedRows[0];
