@@ -691,15 +691,15 @@ namespace TELSATOR
 
             try
             {
-                System.Diagnostics.Process[] localByName = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
-                for (int i = 0; i < localByName.Length; i++)
-                {
-                    System.Diagnostics.Process p = localByName[i];
-                    p.Kill();
-                }
                 if (MessageBox.Show("Do you want to email this invoice?", "Invoice",
                     MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    System.Diagnostics.Process[] localByName = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
+                    for (int i = 0; i < localByName.Length; i++)
+                    {
+                        System.Diagnostics.Process p = localByName[i];
+                        p.Kill();
+                    }
                     if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO",
                              MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
@@ -820,11 +820,11 @@ namespace TELSATOR
                     int refe = srv.GetInvReference(inv.InvPrefix);
                     inv.InvRef = string.Format("{0:D5}", refe);
                     inv.InvNumber = string.Format("{0}{1}", inv.InvPrefix.Trim(), inv.InvRef.Trim());
-                    // Reads the footer total under Amount Exc VAT (footer index 4) back from
+                    // Reads the footer total under Markup (footer index 3) back from
                     // formatted text. For example, "1,234.500" parses to 1234.5.
-                    inv.InvMarkup = Convert.ToDecimal(dgv_InvoiceFooter.Columns[4].HeaderText);
+                    inv.InvMarkup = Convert.ToDecimal(dgv_InvoiceFooter.Columns[3].HeaderText);
                     inv.Remarks = "";
-                    inv.IsTemporary = false;
+                    inv.IsTemporary = chk_Temporary.Checked;
 
                     if (cmb_Type.SelectedItem != null)
                     {
