@@ -56,7 +56,7 @@ namespace TELSATOR
             // the export fetches the full list again.
             List<TELSATOR_Service.TBL_AuditTrail> lstauditTrail = srv.GetInvoiceAuditTrail(_InvNumber).Take(10).ToList(); ;
             DGVRowCount = lstauditTrail.Count();
-            // With zero entries the grid is left untouched and keeps whatever it showed before.
+            // With zero entries the grid is emptied so no earlier invoice's rows remain.
             if (DGVRowCount > 0)
             {
                 DGVRowCount = lstauditTrail.Count();
@@ -88,6 +88,11 @@ namespace TELSATOR
                 dg_AuditTrail.DataSource = dt;
                 dg_AuditTrail.ReadOnly = true;
                 dg_AuditTrail.ClearSelection();
+            }
+            else
+            {
+                dg_AuditTrail.DataSource = null;
+                dg_AuditTrail.Columns.Clear();
             }
 
 
