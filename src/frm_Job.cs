@@ -2537,7 +2537,7 @@ namespace TELSATOR
 
         private void maskedTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            e.Handled = true;
+            e.Handled = false;
             e.KeyChar = char.ToUpper(e.KeyChar);
         }
 
