@@ -872,14 +872,14 @@ namespace TELSATOR
             // The last two columns are hidden, not removed, so CellDoubleClick can still read
             // their cells by name.
             int LastColumn = dgv_Jobs.ColumnCount - 1;
-            dgv_Jobs.Columns[LastColumn].Visible = false;
-            dgv_Jobs.Columns[LastColumn - 1].Visible = false;
-            lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
-            if (DGVRowCount > 0)
+            if (LastColumn >= 1)
             {
-                btn_ExpToExcl.Enabled = true;
-                btn_Preview.Enabled = true;
+                dgv_Jobs.Columns[LastColumn].Visible = false;
+                dgv_Jobs.Columns[LastColumn - 1].Visible = false;
             }
+            lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
+            btn_ExpToExcl.Enabled = DGVRowCount > 0;
+            btn_Preview.Enabled = DGVRowCount > 0;
 
             // Saved after every search, failed ones included, so the next opening starts from
             // these control states.
