@@ -992,14 +992,22 @@ namespace TELSATOR
             _source.DataSource = dt;
 
             int count = dgv_Jobs.ColumnCount - 1;
-            dgv_Jobs.Columns[count].Visible = false;
-            dgv_Jobs.Columns[count - 1].Visible = false;
+            if (count > 0)
+            {
+                dgv_Jobs.Columns[count].Visible = false;
+                dgv_Jobs.Columns[count - 1].Visible = false;
+            }
 
             lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
             if (this.DGVRowCount > 0)
             {
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
+            }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
             }
             GenerateXML();
             System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -1408,13 +1416,13 @@ namespace TELSATOR
         {
             try
             {
-                //Ensure outlook has closed
-                foreach (var process in Process.GetProcessesByName("OUTLOOK"))
-                {
-                    process.Kill();
-                }
                 if (MessageBox.Show("Do you want to email this job excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    //Ensure outlook has closed
+                    foreach (var process in Process.GetProcessesByName("OUTLOOK"))
+                    {
+                        process.Kill();
+                    }
                     var dgv = CreateNewDGV();
 
                     if (dgv != null)
