@@ -86,6 +86,14 @@ namespace TELSATOR {
                 TextWriterTraceListener Error = DranorixTraceListner.Listener();
                 DranorixTraceListner.WriteError(Error, ex.Message, ex.StackTrace);
                 DataHelper.LogInternalError();
+            } finally {
+                if (srv != null) {
+                    try {
+                        srv.Close();
+                    } catch {
+                        srv.Abort();
+                    }
+                }
             }
         }
 
