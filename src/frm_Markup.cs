@@ -148,7 +148,7 @@ namespace TELSATOR
             cmb_Customer.Text = "";
             cmb_Customer.Items.Clear();
 
-            foreach (var item in AccList)
+            foreach (var item in AccList ?? new List<Account>())
             {
                 ComboboxItem citem = new ComboboxItem();
                 citem.Text = item.CustomerName;
@@ -158,7 +158,8 @@ namespace TELSATOR
             }
             // Index 0 is the all-accounts entry, so switching to CUSTOMER without picking a name
             // still reports id 0.
-            cmb_Customer.SelectedIndex = 0;
+            if (cmb_Customer.Items.Count > 0)
+                cmb_Customer.SelectedIndex = 0;
             Cursor.Current = Cursors.Default;
         }
 
