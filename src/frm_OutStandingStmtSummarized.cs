@@ -102,6 +102,10 @@ namespace TELSATOR
                             Type oOutlookType = Type.GetTypeFromProgID("Outlook.Application");
                             oApp = (Microsoft.Office.Interop.Outlook.Application)Activator.CreateInstance(oOutlookType, true);
                         }
+                        else
+                        {
+                            oApp = new Microsoft.Office.Interop.Outlook.Application();
+                        }
                         Microsoft.Office.Interop.Outlook.MailItem oMailItem = oApp.CreateItem(Microsoft.Office.Interop.Outlook.OlItemType.olMailItem);
                         oMailItem.Attachments.Add(pdfpath, System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value);
                         // The temp PDF is deleted once it has been added to the mail, before the
