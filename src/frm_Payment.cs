@@ -422,21 +422,21 @@ namespace TELSATOR
                     frm_PaymentByCreditorPrint frm = new frm_PaymentByCreditorPrint(ActionName, PrinterName, Collate, Copies ?? 1, FromPage ?? 0, ToPage ?? 0, PvId, DisplayLogo);
                     // Only Preview shows the form; for other actions the instance is created and
                     // not shown.
-                    if (ActionName.Equals("Preview"))
+                    if (ActionName.Equals("Preview") && !frm.IsDisposed)
                         frm.Show(); 
                     
                     break;
 
                 case 2:
                     frm_PaymentByDebtorPrint frm1 = new frm_PaymentByDebtorPrint(ActionName, PrinterName, Collate, Copies ?? 1, FromPage ?? 0, ToPage ?? 0, PvId, DisplayLogo);
-                    if (ActionName.Equals("Preview"))
+                    if (ActionName.Equals("Preview") && !frm1.IsDisposed)
                         frm1.Show();
                     
                     break;
 
                 default:
                      frm_PaymentByOfficeExpPrint frm2 = new frm_PaymentByOfficeExpPrint(ActionName, PrinterName, Collate, Copies ?? 1, FromPage ?? 0, ToPage ?? 0, PvId, DisplayLogo);
-                    if (ActionName.Equals("Preview"))
+                    if (ActionName.Equals("Preview") && !frm2.IsDisposed)
                         frm2.Show();
 
                     break;
@@ -2293,6 +2293,8 @@ namespace TELSATOR
         {
             try
             {
+                if (e.RowIndex < 0)
+                    return;
                 UpdateRowIndex = e.RowIndex;
                 // On a blank placeholder row the cell value is null, ToString throws, and the
                 // catch leaves the entry fields untouched. UpdateRowIndex is still changed.
