@@ -819,6 +819,7 @@ namespace TELSATOR
             // dt starts empty, so a failed call binds an empty table rather than leaving the
             // previous results shown.
             DataTable dt = new DataTable();
+            DGVRowCount = 0;
             try
             {
                 // The result arrives as compressed bytes and is unpacked into a DataTable here.
@@ -858,26 +859,34 @@ namespace TELSATOR
             // The last eight columns are hidden by position counted from the end. Hidden cells can
             // still be read in code by name.
             int last = dgv_Payment.ColumnCount - 1;
-            dgv_Payment.Columns[last].Visible = false;
-            dgv_Payment.Columns[last - 1].Visible = false;
-            dgv_Payment.Columns[last - 2].Visible = false;
-            dgv_Payment.Columns[last - 3].Visible = false;
-            dgv_Payment.Columns[last - 4].Visible = false;
-            dgv_Payment.Columns[last - 5].Visible = false;
-            dgv_Payment.Columns[last - 6].Visible = false;
-            dgv_Payment.Columns[last - 7].Visible = false;
+            if (last >= 7)
+            {
+                dgv_Payment.Columns[last].Visible = false;
+                dgv_Payment.Columns[last - 1].Visible = false;
+                dgv_Payment.Columns[last - 2].Visible = false;
+                dgv_Payment.Columns[last - 3].Visible = false;
+                dgv_Payment.Columns[last - 4].Visible = false;
+                dgv_Payment.Columns[last - 5].Visible = false;
+                dgv_Payment.Columns[last - 6].Visible = false;
+                dgv_Payment.Columns[last - 7].Visible = false;
+            }
 
 
             #region Load Footer Data And Calculate Sum
 
-            // The footer is rebuilt on every search, which clears the old total. The total and the
-            // export and preview buttons are refreshed only when rows came back.
+            // The footer is rebuilt on every search, which clears the old total. The total is
+            // refreshed and the export and preview buttons are enabled only when rows came back.
             LoadFooterData();
             if (DGVRowCount > 0)
             {
                 FillFooterData();
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
+            }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
             }
             
 
@@ -1626,7 +1635,7 @@ namespace TELSATOR
             // Runs for every cell painted. Cell 1 holds the cancellation flag, and every cell of a
             // cancelled row is drawn red. The column indices in this handler follow the order of
             // the result table's columns.
-            if (dgv_Payment.Rows[e.RowIndex].Cells[1].Value.Equals(true))
+            if (true.Equals(dgv_Payment.Rows[e.RowIndex].Cells[1].Value))
                 dgv_Payment.Rows[e.RowIndex].Cells[e.ColumnIndex].Style =
                     new DataGridViewCellStyle() { ForeColor = Color.Red };
 
@@ -1792,19 +1801,6 @@ namespace TELSATOR
 
             try
             {
-                #region Handle All Outlook Instance Before Process
-
-                // Kill All Outlook Instances
-                foreach (var process in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
-                {
-                    // Every running process named OUTLOOK is terminated without asking, so
-                    // anything unsaved in those windows is lost, and this happens before the
-                    // selection is even checked.
-                    process.Kill();
-                }
-
-                #endregion
-
                 #region List Selected Payments In Payment Search Grid
 
                 Cursor.Current = Cursors.WaitCursor;
@@ -1856,6 +1852,16 @@ namespace TELSATOR
 
                         #endregion
 
+
+                        #region Handle All Outlook Instance Before Process
+
+                        // Kill All Outlook Instances, once the user has chosen to email
+                        foreach (var process in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
+                        {
+                            process.Kill();
+                        }
+
+                        #endregion
 
                         #region Print / Email Selected Payment
 
