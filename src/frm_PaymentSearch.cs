@@ -768,14 +768,17 @@ namespace TELSATOR
             // with 29 columns len is 28, and indices 21 to 28 are hidden.
             int len = dgv_Payment.ColumnCount-1;
 
-            dgv_Payment.Columns[len].Visible = false;
-            dgv_Payment.Columns[len - 1].Visible = false;
-            dgv_Payment.Columns[len - 2].Visible = false;
-            dgv_Payment.Columns[len - 3].Visible = false;
-            dgv_Payment.Columns[len - 4].Visible = false;
-            dgv_Payment.Columns[len - 5].Visible = false;
-            dgv_Payment.Columns[len - 6].Visible = false;
-            dgv_Payment.Columns[len - 7].Visible = false;
+            if (len >= 7)
+            {
+                dgv_Payment.Columns[len].Visible = false;
+                dgv_Payment.Columns[len - 1].Visible = false;
+                dgv_Payment.Columns[len - 2].Visible = false;
+                dgv_Payment.Columns[len - 3].Visible = false;
+                dgv_Payment.Columns[len - 4].Visible = false;
+                dgv_Payment.Columns[len - 5].Visible = false;
+                dgv_Payment.Columns[len - 6].Visible = false;
+                dgv_Payment.Columns[len - 7].Visible = false;
+            }
 
             LoadFooterData();
             if (DGVRowCount > 0)
@@ -783,6 +786,11 @@ namespace TELSATOR
                 FillFooterData();
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
+            }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
             }
             // The filters are saved after every search, whether or not the search succeeded.
             GenerateXML();
