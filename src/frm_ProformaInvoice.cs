@@ -669,20 +669,20 @@ namespace TELSATOR
 
 
         /// <summary>
-        /// Every process named OUTLOOK is ended before the question is asked. This happens even
-        /// when the user then answers No or Cancel.
+        /// Every process named OUTLOOK is ended once the user answers Yes, before the email is
+        /// prepared. No or Cancel leaves them running.
         /// </summary>
         public void AttachEmailFile()
         {
             try
             {
-                System.Diagnostics.Process[] procs = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
-                foreach (System.Diagnostics.Process proc in procs)
-                {
-                    proc.Kill();
-                }
                 if (MessageBox.Show("Do you want to email this Proforma invoice?", "Invoice", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
+                    System.Diagnostics.Process[] procs = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
+                    foreach (System.Diagnostics.Process proc in procs)
+                    {
+                        proc.Kill();
+                    }
                     if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         DisplayLogo = 1;
@@ -1583,11 +1583,11 @@ namespace TELSATOR
                         inv.InvRef = string.Format("{0:D5}", RefNo);
                         inv.InvNumber = string.Format("{0}{1}", inv.InvPrefix.Trim(), inv.InvRef.Trim());
 
-                        inv.InvMarkup = Convert.ToDecimal(dgv_InvoiceFooter.Columns[4].HeaderText);
+                        inv.InvMarkup = Convert.ToDecimal(dgv_InvoiceFooter.Columns[3].HeaderText);
                         _InvNumber = inv.InvNumber;
                         inv.Remarks = "";
 
-                        inv.IsTemporary = false;
+                        inv.IsTemporary = chk_Temporary.Checked;
 
                         if (cmb_Type.SelectedItem != null)
                         {
@@ -1997,10 +1997,10 @@ namespace TELSATOR
                         inv.InvRef = string.Format("{0:D5}", RefNo);
                         inv.InvNumber = string.Format("{0}{1}", inv.InvPrefix.Trim(), inv.InvRef.Trim());
 
-                        inv.InvMarkup = Convert.ToDecimal(dgv_InvoiceFooter.Columns[4].HeaderText);
+                        inv.InvMarkup = Convert.ToDecimal(dgv_InvoiceFooter.Columns[3].HeaderText);
                         inv.Remarks = "";
 
-                        inv.IsTemporary = false;
+                        inv.IsTemporary = chk_Temporary.Checked;
 
                         if (cmb_Type.SelectedItem != null)
                         {
