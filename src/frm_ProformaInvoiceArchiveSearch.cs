@@ -381,10 +381,6 @@ namespace TELSATOR
         {
             try
             {
-                foreach (System.Diagnostics.Process item in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
-                {
-                    item.Kill();
-                }
                 Cursor.Current = Cursors.WaitCursor;
                 List<int> invids = new List<int>();
                 List<string> custNames = new List<string>();
@@ -403,6 +399,10 @@ namespace TELSATOR
                 {
                     if (MessageBox.Show("Do you want to email this Proforma invoice?", "Invoice", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        foreach (System.Diagnostics.Process item in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
+                        {
+                            item.Kill();
+                        }
                         DialogResult DL = MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (DL == DialogResult.Yes)
                         {
@@ -1195,8 +1195,11 @@ namespace TELSATOR
 #endif
             _source.DataSource = dt;
             int invidind = this.dgv_Invoices.ColumnCount - 1;
-            dgv_Invoices.Columns[invidind].Visible = false;
-            dgv_Invoices.Columns[invidind - 1].Visible = false; //This is for InvId
+            if (invidind > 0)
+            {
+                dgv_Invoices.Columns[invidind].Visible = false;
+                dgv_Invoices.Columns[invidind - 1].Visible = false; //This is for InvId
+            }
 
             lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
 
@@ -1208,6 +1211,11 @@ namespace TELSATOR
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
 
+            }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
             }
             GenerateXML();
             Cursor.Current = Cursors.Default;
