@@ -47,7 +47,12 @@ namespace TELSATOR
             // The export fetches the full list again, so the two can differ.
             var _listDispatch = srv.GetProformaInvoiceAuditTrail(_InvNumber).Take(10).ToList();
             DGVRowCount = _listDispatch.Count();
-            // When there are no entries, the grid is left as it was.
+            // When there are no entries, the grid is emptied.
+            if (DGVRowCount == 0)
+            {
+                dg_AuditTrail.DataSource = null;
+                dg_AuditTrail.Columns.Clear();
+            }
             if (DGVRowCount > 0)
             {
 
