@@ -204,9 +204,6 @@ namespace TELSATOR
             this.grp_JobSearch.Controls.Add(this.txt_RVRef);
             this.grp_JobSearch.Controls.Add(this.lbl_RVRef);
             this.grp_JobSearch.Controls.Add(this.grp_RcptDate);
-            this.grp_JobSearch.Controls.Add(this.btn_Search);
-            this.grp_JobSearch.Controls.Add(this.btn_ExpToExcl);
-            this.grp_JobSearch.Controls.Add(this.btn_Close);
             this.grp_JobSearch.Controls.Add(this.grp_RVEditDate);
             this.grp_JobSearch.Controls.Add(this.grp_RVAddDate);
             this.grp_JobSearch.Controls.Add(this.cmb_Cust);
@@ -858,6 +855,9 @@ namespace TELSATOR
             // 
             this.tabPage.AutoScroll = true;
             this.tabPage.Controls.Add(this.pnl_RowNo);
+            this.tabPage.Controls.Add(this.btn_Search);
+            this.tabPage.Controls.Add(this.btn_ExpToExcl);
+            this.tabPage.Controls.Add(this.btn_Close);
             this.tabPage.Controls.Add(this.grp_JobSearch);
             this.tabPage.Controls.Add(this.dgv_Receipts);
             this.tabPage.Controls.Add(this.dgv_ReceiptFooter);
