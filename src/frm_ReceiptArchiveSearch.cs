@@ -809,15 +809,18 @@ namespace TELSATOR
 
             // Hidden columns stay in the bound table, so they can still be read by name, as the
             // row handlers do.
-            this.dgv_Receipts.Columns[last].Visible = false;
-            this.dgv_Receipts.Columns[last - 1].Visible = false;
-            this.dgv_Receipts.Columns[last - 2].Visible = false;
-            this.dgv_Receipts.Columns[last - 3].Visible = false;
-            this.dgv_Receipts.Columns[last - 4].Visible = false;
-            this.dgv_Receipts.Columns[last - 5].Visible = false;
-            this.dgv_Receipts.Columns[last - 6].Visible = false;
-            this.dgv_Receipts.Columns[last - 7].Visible = false;
-            this.dgv_Receipts.Columns[last - 8].Visible = false;
+            if (last >= 8)
+            {
+                this.dgv_Receipts.Columns[last].Visible = false;
+                this.dgv_Receipts.Columns[last - 1].Visible = false;
+                this.dgv_Receipts.Columns[last - 2].Visible = false;
+                this.dgv_Receipts.Columns[last - 3].Visible = false;
+                this.dgv_Receipts.Columns[last - 4].Visible = false;
+                this.dgv_Receipts.Columns[last - 5].Visible = false;
+                this.dgv_Receipts.Columns[last - 6].Visible = false;
+                this.dgv_Receipts.Columns[last - 7].Visible = false;
+                this.dgv_Receipts.Columns[last - 8].Visible = false;
+            }
             lbl_NumOfRows.Text = String.Format("{0} Row(s)", DGVRowCount);
 
             // added 23/11/2010...
@@ -827,6 +830,11 @@ namespace TELSATOR
                 // starts them disabled.
                 this.btn_ExpToExcl.Enabled = true;
                 this.btn_Preview.Enabled = true;
+            }
+            else
+            {
+                this.btn_ExpToExcl.Enabled = false;
+                this.btn_Preview.Enabled = false;
             }
 
             // added 10/12/2010...
@@ -1725,11 +1733,12 @@ namespace TELSATOR
                         {
 
                             {
-                                // One viewer is opened per distinct "Invoice to" name, and each
-                                // viewer gets only the first selected receipt id for that name.
-                                // For selections A:101, A:102 and B:201, two viewers open, for 101
-                                // and 201; 102 is not passed on.
-                                frm_ReceiptPrintViewer rpv = new frm_ReceiptPrintViewer("Email", "", false, null, null, null, (rowsToSegregate.Where(x => x.CustomerName == CustomerNameDis[i]).Select(x => x.ReceiptId).FirstOrDefault()), DisplayLogo);
+                                // Receipts are grouped by "Invoice to" name, and one viewer is
+                                // opened for each selected receipt id in that group.
+                                foreach (var rid in rowsToSegregate.Where(x => x.CustomerName == CustomerNameDis[i]).Select(x => x.ReceiptId))
+                                {
+                                    frm_ReceiptPrintViewer rpv = new frm_ReceiptPrintViewer("Email", "", false, null, null, null, rid, DisplayLogo);
+                                }
                                
                             }
                         }
