@@ -788,15 +788,18 @@ namespace TELSATOR
             // here but stay in each row, so cells read by name still work. The count of nine has
             // to match the table the service returns.
             int n = dgv_Receipts.ColumnCount - 1;
-            dgv_Receipts.Columns[n].Visible = false;
-            dgv_Receipts.Columns[n - 1].Visible = false;
-            dgv_Receipts.Columns[n - 2].Visible = false;
-            dgv_Receipts.Columns[n - 3].Visible = false;
-            dgv_Receipts.Columns[n - 4].Visible = false;
-            dgv_Receipts.Columns[n - 5].Visible = false;
-            dgv_Receipts.Columns[n - 6].Visible = false;
-            dgv_Receipts.Columns[n - 7].Visible = false;
-            dgv_Receipts.Columns[n - 8].Visible = false;
+            if (n >= 8)
+            {
+                dgv_Receipts.Columns[n].Visible = false;
+                dgv_Receipts.Columns[n - 1].Visible = false;
+                dgv_Receipts.Columns[n - 2].Visible = false;
+                dgv_Receipts.Columns[n - 3].Visible = false;
+                dgv_Receipts.Columns[n - 4].Visible = false;
+                dgv_Receipts.Columns[n - 5].Visible = false;
+                dgv_Receipts.Columns[n - 6].Visible = false;
+                dgv_Receipts.Columns[n - 7].Visible = false;
+                dgv_Receipts.Columns[n - 8].Visible = false;
+            }
             lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
             if (DGVRowCount > 0)
             {
@@ -1522,8 +1525,7 @@ namespace TELSATOR
                         int[] receiptIds = iReceipts.ToArray();
                         string[] cNameArr = cNames.ToArray();
                         // Distinct keeps first-seen order, so CustomerNameDis[i] and the bound
-                        // cNameArrLen describe the same list of Invoice-to names, with one viewer
-                        // per name.
+                        // cNameArrLen describe the same list of Invoice-to names.
                         int cNameArrLen = cNames.Distinct().Count();
                         List<ReceiptDetails> receiptList = new List<ReceiptDetails>();
                         for (int i = 0; i < cNames.Count; i++)
@@ -1536,11 +1538,12 @@ namespace TELSATOR
                         var CustomerNameDis = cNames.Distinct().ToArray();
                         for (int i = 0; i < cNameArrLen; i++)
                         {
-                            // rcptId is the first selected receipt collected for that name. The
-                            // viewer gets it together with the logo choice, 1 to print the logo
-                            // and 0 not.
-                            int rcptId = receiptList.Where(x => x.CustomerName == CustomerNameDis[i]).Select(x => x.ReceiptId).FirstOrDefault();
-                            frm_ReceiptPrintViewer pv1 = new frm_ReceiptPrintViewer("Email", "", false, null, null, null, rcptId, DisplayLogo);
+                            // Each selected receipt collected for that name gets a viewer, with
+                            // the logo choice, 1 to print the logo and 0 not.
+                            foreach (int rcptId in receiptList.Where(x => x.CustomerName == CustomerNameDis[i]).Select(x => x.ReceiptId))
+                            {
+                                frm_ReceiptPrintViewer pv1 = new frm_ReceiptPrintViewer("Email", "", false, null, null, null, rcptId, DisplayLogo);
+                            }
                         }
                     }
                 }
