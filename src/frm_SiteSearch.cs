@@ -83,6 +83,10 @@ namespace TELSATOR
             // is used instead.
             if (row < 0)
             {
+                if (dgv_Site.SelectedRows.Count == 0)
+                {
+                    return;
+                }
                 sDGVRow = dgv_Site.SelectedRows[0];
             }
             else
