@@ -118,6 +118,10 @@ namespace TELSATOR
         private void dgv_StorageLocSearch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int rowIndex = e.RowIndex;
+            if (rowIndex < 0 && dgv_StorageLocSearch.SelectedRows.Count == 0)
+            {
+                return;
+            }
             DataGridViewRow dr = new DataGridViewRow();
             storage = new TBL_StorageLocation();
 
