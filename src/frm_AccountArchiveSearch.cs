@@ -307,6 +307,10 @@ namespace TELSATOR
             {
                 btn_ExpToExcl.Enabled = btn_Preview.Enabled = true;
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = btn_Preview.Enabled = false;
+            }
 
             GenerateXML();
             #endregion

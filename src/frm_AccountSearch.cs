@@ -290,6 +290,11 @@ namespace TELSATOR
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
+            }
 
             // Saves the criteria after every search, whether or not the call succeeded.
             GenerateXML();

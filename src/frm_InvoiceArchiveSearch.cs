@@ -1324,6 +1324,11 @@ namespace TELSATOR
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
+            }
             // The criteria are saved after every search, whether or not the service call
             // succeeded.
             GenerateXML();

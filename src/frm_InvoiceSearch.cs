@@ -1109,6 +1109,11 @@ namespace TELSATOR
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
+            }
             // Every search, including an empty one, overwrites the saved search.
             GenerateXML();
             Cursor.Current = Cursors.Default;

@@ -1152,6 +1152,11 @@ namespace TELSATOR
                 btn_ExpToExcl.Enabled = true;
                 btn_Preview.Enabled = true;
             }
+            else
+            {
+                btn_ExpToExcl.Enabled = false;
+                btn_Preview.Enabled = false;
+            }
 
             // The settings of every search that reaches this point are saved, whether or not it
             // returned rows.
