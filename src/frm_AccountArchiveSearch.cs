@@ -699,17 +699,16 @@ namespace TELSATOR
         {
             try
             {
-                #region Close Any Existing Outlook App
-                Process[] outlooks = Process.GetProcessesByName("OUTLOOK");
-                for (int i = 0; i < outlooks.Length; i++)
-                {
-                    Process outlook = (Process)outlooks[i];
-                    outlook.Kill();
-                }
-                #endregion
-
                 if (MessageBox.Show("Do you want to email this accounts excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    #region Close Any Existing Outlook App
+                    Process[] outlooks = Process.GetProcessesByName("OUTLOOK");
+                    for (int i = 0; i < outlooks.Length; i++)
+                    {
+                        Process outlook = (Process)outlooks[i];
+                        outlook.Kill();
+                    }
+                    #endregion
                     DataGridView gv = CreateNewDGV();
                     if (gv != null)
                     {

@@ -661,17 +661,15 @@ namespace TELSATOR
         {
             try
             {
-                // Ends every running OUTLOOK process before asking.
-                Process[] prs1 = Process.GetProcessesByName("OUTLOOK");
-                for (int j = 0; j < prs1.Length; j++)
-                {
-                    Process p1 = prs1[j];
-                    p1.Kill();
-                }
-
                 // Only Yes continues. No and Cancel both leave without exporting.
                 if (MessageBox.Show("Do you want to email this accounts excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
+                    Process[] prs1 = Process.GetProcessesByName("OUTLOOK");
+                    for (int j = 0; j < prs1.Length; j++)
+                    {
+                        Process p1 = prs1[j];
+                        p1.Kill();
+                    }
                     DataGridView dgvClone = CreateNewDGV();
                     if (dgvClone != null)
                     {

@@ -751,17 +751,16 @@ namespace TELSATOR
         {
             try
             {
-                //kill outlook
-                Process[] prs = Process.GetProcessesByName("OUTLOOK");
-                foreach (Process pr in prs)
-                {
-                    pr.Kill();
-                }
-
                 DialogResult result = MessageBox.Show("Do you want to email this cheques in use excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
                 if (result == DialogResult.Yes)
                 {
+                    //kill outlook
+                    Process[] prs = Process.GetProcessesByName("OUTLOOK");
+                    foreach (Process pr in prs)
+                    {
+                        pr.Kill();
+                    }
                     DataGridView dgv_ExportToExcel = CreateNewDGV("");
                     if (dgv_ExportToExcel != null)
                     {

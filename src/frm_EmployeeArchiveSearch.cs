@@ -439,15 +439,14 @@ namespace TELSATOR
         {
             try
             {
-                Process[] localByName = Process.GetProcessesByName("OUTLOOK");
-                for (int index = 0; index < localByName.Length; ++index)
-                {
-                    Process process = localByName[index];
-                    process.Kill();
-                }
-
                 if (MessageBox.Show("Do you want to email this employee(s) excel file?", "Employees", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
+                    Process[] localByName = Process.GetProcessesByName("OUTLOOK");
+                    for (int index = 0; index < localByName.Length; ++index)
+                    {
+                        Process process = localByName[index];
+                        process.Kill();
+                    }
                     DataGridView NewDGV = CreateNewDGV();
 
                     if (NewDGV != null)

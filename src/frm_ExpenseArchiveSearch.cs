@@ -1553,18 +1553,17 @@ namespace TELSATOR
         {
             try
             {
-                Process[] processesnn = Process.GetProcessesByName("OUTLOOK");
-
-                for (int i = 0; i < processesnn.Length; i++)
-                {
-                    Process processesn = processesnn[i];
-                    processesn.Kill();
-                }
-
                 // Only Yes builds the export; No and Cancel do nothing. Any exception shows the
                 // same "Email option not found." message.
                 if (MessageBox.Show("Do you want to email this expense excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    Process[] processesnn = Process.GetProcessesByName("OUTLOOK");
+
+                    for (int i = 0; i < processesnn.Length; i++)
+                    {
+                        Process processesn = processesnn[i];
+                        processesn.Kill();
+                    }
                     DataGridView _DataGridView = CreateNewDGV("");
                     if (_DataGridView != null)
                     {

@@ -1544,16 +1544,16 @@ namespace TELSATOR
         {
             try
             {
-                System.Diagnostics.Process[] p = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
-
-                foreach (System.Diagnostics.Process pr in p)
-                {
-                    pr.Kill();
-                }
                 // Only Yes goes on; No and Cancel both return without building the file. Any
                 // exception shows the email-not-found message.
                 if (MessageBox.Show("Do you want to email this expense excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
+                    System.Diagnostics.Process[] p = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
+
+                    foreach (System.Diagnostics.Process pr in p)
+                    {
+                        pr.Kill();
+                    }
                     DataGridView newDgv = CreateNewDGV("");
                     if (newDgv != null)
                     {

@@ -316,13 +316,6 @@ namespace TELSATOR
         {
             try
             {
-                // Every running process named OUTLOOK is ended first, before any row is read or
-                // any question is asked. This still happens if the user then picks No or Cancel.
-                foreach (Process process in Process.GetProcessesByName("OUTLOOK"))
-                {
-                    process.Kill();
-                }
-
                 Cursor.Current = Cursors.WaitCursor;
                 List<Int32> invids = new List<Int32>();
                 List<String> custnames = new List<String>();
@@ -345,6 +338,10 @@ namespace TELSATOR
                     // Only Yes goes on. No and Cancel both end without emailing.
                     if (MessageBox.Show("Do you want to email this invoice?", "Invoice", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question).Equals(DialogResult.Yes))
                     {
+                        foreach (Process process in Process.GetProcessesByName("OUTLOOK"))
+                        {
+                            process.Kill();
+                        }
                         if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question).Equals(DialogResult.Yes))
                         {
                             DisplayLogo = 1;

@@ -243,11 +243,6 @@ namespace TELSATOR
         {
             try
             {
-                //kill outlook windows process if it exist
-                foreach (Process process in Process.GetProcessesByName("OUTLOOK"))
-                {
-                    process.Kill();
-                }
                 Cursor.Current = Cursors.WaitCursor;
                 List<int> invId = new List<int>();                
                 List<string> cusname = new List<string>();
@@ -269,6 +264,11 @@ namespace TELSATOR
                     // No or Cancel here ends the method without a message.
                     if (MessageBox.Show("Do you want to email this invoice?", "Invoice", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        //kill outlook windows process if it exist
+                        foreach (Process process in Process.GetProcessesByName("OUTLOOK"))
+                        {
+                            process.Kill();
+                        }
                         if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             DisplayLogo = 1;

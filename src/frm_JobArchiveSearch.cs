@@ -1410,21 +1410,20 @@ namespace TELSATOR
         }
 
         /// <summary>
-        /// Every running process named OUTLOOK is ended before the question is asked, whatever the
-        /// answer. Any exception, including a failed frm_Home cast, shows the "Email option not
+        /// Every running process named OUTLOOK is ended once the question is answered Yes. Any
+        /// exception, including a failed frm_Home cast, shows the "Email option not
         /// found." message.
         /// </summary>
         public void AttachEmailFile()
         {
             try
             {
-                foreach (System.Diagnostics.Process proc in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
-                {
-                    proc.Kill();
-                }
-
                 if (MessageBox.Show("Do you want to email this job excel file?", "Accounts", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    foreach (System.Diagnostics.Process proc in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
+                    {
+                        proc.Kill();
+                    }
                     DataGridView dgV = CreateNewDGV();
 
                     if (dgV != null)

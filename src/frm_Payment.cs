@@ -3619,16 +3619,6 @@ namespace TELSATOR
         {
             try
             {
-                    // Every process named OUTLOOK is ended first, even if the user then cancels or
-                    // no voucher is loaded.
-                    System.Diagnostics.Process[] allProcesses = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
-
-                    for (int i = 0; i < allProcesses.Length; i++)
-                    {
-                        System.Diagnostics.Process outlookProcess = allProcesses[i];
-                        outlookProcess.Kill();
-                    }
-
                     Cursor.Current = Cursors.WaitCursor;
                     int PvId = Convert.ToInt32(txt_PvId.Text.Trim());
                     if (PvId != 0)
@@ -3637,6 +3627,13 @@ namespace TELSATOR
                         {
                             if (MessageBox.Show("Do you want to email this payment?", "Payment", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                             {
+                                System.Diagnostics.Process[] allProcesses = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
+
+                                for (int i = 0; i < allProcesses.Length; i++)
+                                {
+                                    System.Diagnostics.Process outlookProcess = allProcesses[i];
+                                    outlookProcess.Kill();
+                                }
                                 if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
                                     DisplayLogo = 1;

@@ -1395,10 +1395,6 @@ namespace TELSATOR
         {
             try
             {
-                foreach (var process in Process.GetProcessesByName("OUTLOOK"))
-                {
-                    process.Kill();
-                }
                 Cursor.Current = Cursors.WaitCursor;
                 List<int> ids = new List<int>();
                 List<string> lstCustomerName = new List<string>();
@@ -1422,6 +1418,10 @@ namespace TELSATOR
                     // Only Yes continues. No and Cancel both end without emailing.
                     if (MessageBox.Show("Do you want to email this payment?", "Payment", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
+                        foreach (var process in Process.GetProcessesByName("OUTLOOK"))
+                        {
+                            process.Kill();
+                        }
                         if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
                             // DisplayLogo is passed to every print form built below: 1 shows the

@@ -293,11 +293,6 @@ namespace TELSATOR
         {
             try
             {
-                foreach (Process proc in Process.GetProcessesByName("OUTLOOK"))
-                {
-                    proc.Kill();
-                }
-
                 Cursor.Current = Cursors.WaitCursor;
                 List<int> l = new List<int>();
                 List<string> k = new List<string>();
@@ -322,6 +317,10 @@ namespace TELSATOR
                 DialogResult d = MessageBox.Show("Do you want to email this Proforma invoice?", "Invoice", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (d == DialogResult.Yes)
                 {
+                    foreach (Process proc in Process.GetProcessesByName("OUTLOOK"))
+                    {
+                        proc.Kill();
+                    }
                     d = MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (d == DialogResult.Yes)
                     {

@@ -506,14 +506,6 @@ namespace TELSATOR
         {
             try
             {
-                System.Diagnostics.Process[] allProcesses = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
-
-                for (int i = 0; i < allProcesses.Length; i++)
-                {
-                    System.Diagnostics.Process outlookProcess = allProcesses[i];
-                    outlookProcess.Kill();
-                }
-
                 Cursor.Current = Cursors.WaitCursor;
                 int RvId = Convert.ToInt32(txt_RvId.Text.Trim());
                 if (RvId != 0)
@@ -522,6 +514,13 @@ namespace TELSATOR
                     {
                         if (MessageBox.Show("Do you want to email this receipt?", "Receipt", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
+                            System.Diagnostics.Process[] allProcesses = System.Diagnostics.Process.GetProcessesByName("OUTLOOK");
+
+                            for (int i = 0; i < allProcesses.Length; i++)
+                            {
+                                System.Diagnostics.Process outlookProcess = allProcesses[i];
+                                outlookProcess.Kill();
+                            }
                             if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
                                 DisplayLogo = 1;

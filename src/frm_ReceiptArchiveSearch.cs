@@ -1665,13 +1665,6 @@ namespace TELSATOR
 
             try
             {
-                // Every running process with this name is ended before the selection is checked.
-                // This also happens when nothing is marked or the user later answers No.
-                foreach (Process p in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
-                {
-                    p.Kill();
-                }
-
                 Cursor.Current = Cursors.WaitCursor;
                 List<int> jobids = new List<int>();
                 List<String> jobcust = new List<String>();
@@ -1697,6 +1690,10 @@ namespace TELSATOR
                     // Only Yes goes on; No and Cancel both end without emailing.
                     if (MessageBox.Show("Do you want to email this receipt?", "Receipt", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        foreach (Process p in System.Diagnostics.Process.GetProcessesByName("OUTLOOK"))
+                        {
+                            p.Kill();
+                        }
 
                         if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {

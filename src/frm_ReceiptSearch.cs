@@ -1489,11 +1489,6 @@ namespace TELSATOR
         {
             try
             {
-                System.Diagnostics.Process[] pro = Process.GetProcessesByName("OUTLOOK");
-                foreach (System.Diagnostics.Process pr in pro)
-                {
-                    pr.Kill();
-                }
                 Cursor.Current = Cursors.WaitCursor;
                 List<int> iReceipts = new List<int>();
                 List<string> cNames = new List<string>();
@@ -1513,6 +1508,11 @@ namespace TELSATOR
                     // Only Yes continues; No and Cancel both end without emailing.
                     if (MessageBox.Show("Do you want to email this receipt?", "Receipt", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        System.Diagnostics.Process[] pro = Process.GetProcessesByName("OUTLOOK");
+                        foreach (System.Diagnostics.Process pr in pro)
+                        {
+                            pr.Kill();
+                        }
                         if (MessageBox.Show("Do you want to print LOGO?", "Print LOGO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             DisplayLogo = 1;
