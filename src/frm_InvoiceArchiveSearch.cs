@@ -1295,7 +1295,10 @@ namespace TELSATOR
             Int32 lastcolindex = this.dgv_Invoices.ColumnCount - 1;
             // The last column is hidden. The footer and the export header list have no entry for
             // it.
-            dgv_Invoices.Columns[lastcolindex].Visible = false;
+            if (lastcolindex >= 0)
+            {
+                dgv_Invoices.Columns[lastcolindex].Visible = false;
+            }
             lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
             LoadFooterData();
 

@@ -1081,7 +1081,10 @@ namespace TELSATOR
 
             // hide edit invoice id
             int numcol = this.dgv_Invoices.ColumnCount - 1;
-            dgv_Invoices.Columns[numcol].Visible = false;
+            if (numcol >= 0)
+            {
+                dgv_Invoices.Columns[numcol].Visible = false;
+            }
             
             lbl_NumOfRows.Text = string.Format("{0} Row(s)", DGVRowCount);
             LoadFooterData();

@@ -1140,8 +1140,11 @@ namespace TELSATOR
             // The last two columns of the returned table are hidden.
             int indexofEdit = dgv_Invoices.ColumnCount - 1;
 
-            dgv_Invoices.Columns[indexofEdit].Visible = false;
-            dgv_Invoices.Columns[indexofEdit - 1].Visible = false;
+            if (indexofEdit >= 1)
+            {
+                dgv_Invoices.Columns[indexofEdit].Visible = false;
+                dgv_Invoices.Columns[indexofEdit - 1].Visible = false;
+            }
 
             lbl_NumOfRows.Text = String.Format("{0} Row(s)", DGVRowCount);
             LoadFooterData();
