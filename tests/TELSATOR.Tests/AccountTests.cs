@@ -91,5 +91,36 @@ namespace TELSATOR.Tests
             Ui.Click(home, "SaveToolStripButton_Click");
             Assert.Equal(new[] { "Account name (" + name.ToLower() + ") already exist for the selected account type." }, Ui.Messages);
         }
+
+        [Fact]
+        public void DebtorAndGeneralAccountKeepsTheGeneralOpeningBalanceAndItsCrNumberIsNotTakenAgain()
+        {
+            string name = Make.Unique("ACC"), crNo = Make.Unique("CR");
+            Ui.Click(home, "AccountToolStripMenuItem_Click");
+            Ui.Click(home, "NewToolStripButton_Click");
+            CheckComboBoxTest.CheckedComboBox types = Ui.Get<CheckComboBoxTest.CheckedComboBox>(home.frmAccount, "chkcmb_AcType");
+            for (int i = 0; i < types.Items.Count; i++)
+                types.SetItemChecked(i, types.Items[i].ToString() == "Debtor" || types.Items[i].ToString() == "General");
+            Ui.Get<TextBox>(home.frmAccount, "txt_AccName").Text = name;
+            Ui.Get<TextBox>(home.frmAccount, "txt_OpnBal").Text = "250.000";
+            Ui.Get<TextBox>(home.frmAccount, "txt_CRNo").Text = crNo;
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "RECORD SAVED!" }, Ui.Messages);
+
+            Ui.Click(home, "SearchToolStripButton_Click");
+            Ui.Get<TextBox>(home.frmAccSearch, "txt_AcctName").Text = name;
+            Ui.Click(home.frmAccSearch, "btn_Search_Click");
+            Make.DoubleClick(home.frmAccSearch, "dgv_Accounts", "Type", "General");
+            Assert.Equal("250.000", Ui.Get<TextBox>(home.frmAccount, "txt_OpnBal").Text);
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "RECORD UPDATED!" }, Ui.Messages);
+
+            Ui.Click(home, "NewToolStripButton_Click");
+            types.SetItemChecked(types.Items.Cast<object>().ToList().FindIndex(t => t.ToString() == "Debtor"), true);
+            Ui.Get<TextBox>(home.frmAccount, "txt_AccName").Text = Make.Unique("ACC");
+            Ui.Get<TextBox>(home.frmAccount, "txt_CRNo").Text = crNo;
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal(new[] { "CR Number(" + crNo + ") already exist " }, Ui.Messages);
+        }
     }
 }

@@ -23,13 +23,17 @@ namespace TELSATOR.Tests
         public void InvoiceMadeFromAJobIsFoundBySearchEditedAndPrinted()
         {
             TBL_Job job = Billing.NewJob(100m);
-            string number = Billing.SaveInvoice(home, job);
-            frm_Invoice inv = home.frmInvoice;
+            frm_Invoice inv = Billing.OpenInvoice(home, job);
+            Ui.Get<CheckBox>(inv, "chk_Temporary").Checked = true;
+            Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
+            Assert.StartsWith("RECORD SAVED!", Ui.Messages.Last());
+            string number = Ui.Get<Label>(inv, "lbl_InvNoValue").Text;
             Assert.Equal(105m, Billing.SearchInvoice(home, number).Cells["Final Amount"].Value);
 
             // Picked in Invoice Search, the invoice is loaded into its form for edit.
             Billing.Pick(home.frmInvoiceSearch, "dgv_Invoices", "Inv ref", number, "dgv_Invoices_CellDoubleClick");
             Assert.Equal(job.JobNumber, Ui.Get<TextBox>(inv, "txt_JobNo").Text);
+            Assert.True(Ui.Get<CheckBox>(inv, "chk_Temporary").Checked);
             Ui.Get<TextBox>(inv, "txt_TypeNo").Text = "EDITED";
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
             Assert.StartsWith("RECORD UPDATED!", Ui.Messages.Last());
@@ -54,8 +58,8 @@ namespace TELSATOR.Tests
             Assert.Equal("Fields in bold black are mandatory.", Ui.Messages.Single());
 
             string number = Billing.SaveInvoice(home, Billing.NewJob(50m));
-            frm_InvoiceSearch search = home.frmInvoiceSearch;
             DataGridViewRow row = Billing.SearchInvoice(home, number);
+            frm_InvoiceSearch search = home.frmInvoiceSearch;
             Ui.Click(home, "SaveToolStripButton_Click");
             Assert.Equal("No record is pending to be updated.", Ui.Messages.Single());
 

@@ -33,7 +33,13 @@ namespace TELSATOR.Tests
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
             Assert.StartsWith("RECORD UPDATED!", Ui.Messages.Single());
 
+            // After a search without rows, preview (which sizes the grid's columns) is not offered.
             Ui.Click(home, "JobArchiveSearchtoolStripMenuItem_Click");
+            Ui.Get<TextBox>(home.frmJobArchiveSearch, "txt_JobRef").Text = job;
+            Ui.Click(home.frmJobArchiveSearch, "btn_Search_Click");
+            Ui.Get<TextBox>(home.frmJobArchiveSearch, "txt_JobRef").Text = job + "X";
+            Ui.Click(home.frmJobArchiveSearch, "btn_Search_Click");
+            Assert.False(Ui.Get<Button>(home.frmJobArchiveSearch, "btn_Preview").Enabled);
             Make.Find(home.frmJobArchiveSearch, "txt_JobRef", job, "dgv_Jobs", "Job ref");
             Assert.Equal("TWO PALLETS", Ui.Get<TextBox>(home.frmJob, "txt_ShipDetail").Text);
 

@@ -35,7 +35,15 @@ namespace TELSATOR.Tests
             Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.No);
             Assert.True(Has(Books.Printed("crv_OutStandingStmtDetailed"), inv));
 
+            // A job picked for one preview is no longer a filter once all job types are chosen again.
+            TBL_Job other = Books.Job(cust.GenInfoId);
+            Books.Expense(other, bank.GenInfoId, 10m, null);
             Ui.Click(home, "ExpRepToolStripMenuItem_Click");
+            Ui.Get<RadioButton>(home.frmExpRep, "rdb_AirJobTypes").Checked = true;
+            Ui.Get<ComboBox>(home.frmExpRep, "cmb_JobTypes").SelectedValue = other.JobId;
+            Ui.Click(home, "PrintPreviewStripButton_Click");
+            Assert.False(Has(Books.Printed("crv_Expense"), job.JobNumber));
+            Ui.Get<RadioButton>(home.frmExpRep, "rdb_AllJobTypes").Checked = true;
             Ui.Click(home, "PrintPreviewStripButton_Click");
             Assert.True(Has(Books.Printed("crv_Expense"), job.JobNumber));
 
