@@ -199,9 +199,6 @@ namespace TELSATOR
             this.grp_JobSearch.Controls.Add(this.txt_RVRef);
             this.grp_JobSearch.Controls.Add(this.lbl_RVRef);
             this.grp_JobSearch.Controls.Add(this.grp_RcptDate);
-            this.grp_JobSearch.Controls.Add(this.btn_Search);
-            this.grp_JobSearch.Controls.Add(this.btn_ExpToExcl);
-            this.grp_JobSearch.Controls.Add(this.btn_Close);
             this.grp_JobSearch.Controls.Add(this.grp_RVEditDate);
             this.grp_JobSearch.Controls.Add(this.grp_RVAddDate);
             this.grp_JobSearch.Controls.Add(this.cmb_Cust);
@@ -852,6 +849,9 @@ namespace TELSATOR
             this.ClientSize = new System.Drawing.Size(1073, 644);
             this.ControlBox = false;
             this.Controls.Add(this.pnl_RowNo);
+            this.Controls.Add(this.btn_Search);
+            this.Controls.Add(this.btn_ExpToExcl);
+            this.Controls.Add(this.btn_Close);
             this.Controls.Add(this.grp_JobSearch);
             this.Controls.Add(this.dgv_Receipts);
             this.Controls.Add(this.dgv_ReceiptFooter);
