@@ -705,7 +705,7 @@ namespace TELSATOR
                     Process[] outlooks = Process.GetProcessesByName("OUTLOOK");
                     for (int i = 0; i < outlooks.Length; i++)
                     {
-                        Process outlook = (Process)outlooks[i];
+                        Process outlook = outlooks[i];
                         outlook.Kill();
                     }
                     #endregion
