@@ -184,8 +184,9 @@ namespace TELSATOR.Tests
                     ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(owner)).Text = saveAs;
                     ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(owner)).PerformClick();
                 }
-                // Taken once its window exists: BeginInvoke needs the dialog's handle.
-                else if (!seen && dialog.IsHandleCreated)
+                // Taken once its window is shown: BeginInvoke needs the dialog's handle, and a
+                // dialog closed before it is shown (from its Load) stays open.
+                else if (!seen && dialog.IsHandleCreated && dialog.Visible)
                 {
                     seen = true;
                     dialog.BeginInvoke((Action)(() =>
