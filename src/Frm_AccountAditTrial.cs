@@ -65,14 +65,14 @@ namespace TELSATOR
 
             DGVRowCount = receiptList.Count();
 
-            // When the service returns no entries the grid is emptied, and _AId still
-            // changes to the new account.
+            // The grid is emptied first, so with no entries from the service it stays empty; _AId
+            // still changes to the new account.
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
                 DGVRowCount = receiptList.Count();
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Sr No.", typeof(string));
                 dt.Columns.Add("Date", typeof(string));
@@ -95,12 +95,6 @@ namespace TELSATOR
                 dg_AuditTrail.DataSource = dt;
                 dg_AuditTrail.ReadOnly = true;
                 dg_AuditTrail.ClearSelection();
-            }
-            else
-            {
-                dg_AuditTrail.DataSource = null;
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
             }
         }             
 

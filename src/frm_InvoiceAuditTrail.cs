@@ -56,15 +56,15 @@ namespace TELSATOR
             // the export fetches the full list again.
             List<TELSATOR_Service.TBL_AuditTrail> lstauditTrail = srv.GetInvoiceAuditTrail(_InvNumber).Take(10).ToList(); ;
             DGVRowCount = lstauditTrail.Count();
-            // With zero entries the grid is emptied so no earlier invoice's rows remain.
+            // Columns are cleared and the data source reset so the grid regenerates its columns
+            // from the new table; with zero entries it stays empty, so no earlier invoice's rows
+            // remain.
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
                 DGVRowCount = lstauditTrail.Count();
-                // Columns are cleared and the data source reset so the grid regenerates its
-                // columns from the new table.
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
 
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Sr No.", typeof(string));
@@ -88,11 +88,6 @@ namespace TELSATOR
                 dg_AuditTrail.DataSource = dt;
                 dg_AuditTrail.ReadOnly = true;
                 dg_AuditTrail.ClearSelection();
-            }
-            else
-            {
-                dg_AuditTrail.DataSource = null;
-                dg_AuditTrail.Columns.Clear();
             }
 
 

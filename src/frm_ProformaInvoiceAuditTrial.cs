@@ -47,21 +47,15 @@ namespace TELSATOR
             // The export fetches the full list again, so the two can differ.
             var _listDispatch = srv.GetProformaInvoiceAuditTrail(_InvNumber).Take(10).ToList();
             DGVRowCount = _listDispatch.Count();
-            // When there are no entries, the grid is emptied.
-            if (DGVRowCount == 0)
-            {
-                dg_AuditTrail.DataSource = null;
-                dg_AuditTrail.Columns.Clear();
-            }
+            // Old columns, rows and binding are dropped so that only the new table's columns are
+            // shown; when there are no entries, the grid stays empty.
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
 
                 DGVRowCount = _listDispatch.Count();
-                // Old columns, rows and binding are dropped so that only the new table's columns
-                // are shown.
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
 
                 var _DispatchInstByID = new System.Data.DataTable();
                 _DispatchInstByID.Columns.Add("Sr No.", typeof(string));
