@@ -157,13 +157,13 @@ namespace TELSATOR
                     // The value returned here is used directly as the new record's code.
                     int maxArea = srv.MaxAreaColumn();
                     string strArea = txt_Area.Text.Trim();
-                    // The code box is filled before AddArea returns. Any later Save click on this
-                    // form therefore takes the Edit path unless the form is cleared.
-                    txt_AreaCode.Text = Convert.ToString(maxArea);
 
                     bool result = srv.AddArea(maxArea, strArea, frm_Login.EmpUserName, chk_inactive.Checked);
                     if (result)
                     {
+                        // The code box is filled only once the area is added, so a retry after a
+                        // failed add adds again instead of taking the Edit path.
+                        txt_AreaCode.Text = Convert.ToString(maxArea);
                         // Yes clears the form for a new entry. No keeps the saved record on
                         // screen.
                         if (MessageBox.Show("RECORD SAVED! \n\n Do you want to add a new record?", "Area", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

@@ -128,11 +128,11 @@ namespace TELSATOR
                     srv = new TELSATOR_Service.TELSATORClient();
                     srv.Endpoint.Behaviors.Add(new AuthorizeUserToken.ClientMessageBehaviour());
                     int newCarrierID = srv.MaxCarrierColumn();
-                    txt_CarrierCode.Text = Convert.ToString(newCarrierID);
 
                     bool act = srv.AddCarrier(newCarrierID, txt_Carrier.Text.Trim(), chk_inactive.Checked);
                     if (act)
                     {
+                        txt_CarrierCode.Text = Convert.ToString(newCarrierID);
                         if (MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Carrier",
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {

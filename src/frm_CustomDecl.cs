@@ -116,11 +116,11 @@ namespace TELSATOR
                     srv = new TELSATOR_Service.TELSATORClient();
                     srv.Endpoint.Behaviors.Add(new AuthorizeUserToken.ClientMessageBehaviour());
                     int maxID = srv.MaxCustomColumn();
-                    this.txt_CustomCode.Text = Convert.ToString(maxID);
 
                     bool op = srv.AddCustomDecl(maxID, txt_Custom.Text.Trim());
                     if (op == true)
                     {
+                        this.txt_CustomCode.Text = Convert.ToString(maxID);
                         if (MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Custom Declaration", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                         {
                             err_Custom.Clear();

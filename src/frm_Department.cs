@@ -226,13 +226,13 @@ namespace TELSATOR {
                 if (error_result == false) {
                     srv = new TELSATORClient();
                     srv.Endpoint.Behaviors.Add(new ClientMessageBehaviour());
-                    // The new id comes from the service and is shown in the code box before
-                    // AddDepartment is called.
+                    // The new id comes from the service and is shown in the code box once
+                    // AddDepartment succeeds.
                     int DepartmentId = srv.MaxDepartmentColumn();
                     string Department = txt_Department.Text.Trim();
-                    txt_DEptCode.Text = Convert.ToString(DepartmentId);
                     Boolean result = srv.AddDepartment(DepartmentId, Department);
                     if (result) {
+                        txt_DEptCode.Text = Convert.ToString(DepartmentId);
                         DialogResult chk = MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Department", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         // Yes clears the form for another entry. No leaves the saved record shown
                         // with its code, so the next AddEdit edits it.

@@ -233,9 +233,6 @@ namespace TELSATOR
                     u.Exp = chk_Export.Checked;
                     // Every new account gets display order 1. Edit leaves the display order unset.
                     u.JIncTypeDispOrder = 1;
-                    // The new id is shown before the service call. From then on, AddEdit routes to
-                    // Edit rather than Save until ClearSpace runs.
-                    txt_AccountId.Text = Convert.ToString(u.JobIncTypeID);
                     string vatDomestic = Convert.ToString((cmbVatDomestic.SelectedItem as ComboboxItem).Text);
                     string vatInternational = Convert.ToString((cmbVatInternational.SelectedItem as ComboboxItem).Text);
                     // "NA" is stored as null, not as zero, so that Search can tell "no VAT" from
@@ -246,6 +243,7 @@ namespace TELSATOR
                     Boolean result = srv.AddIncomeAccounts(u);
                     if (result)
                     {
+                        txt_AccountId.Text = Convert.ToString(u.JobIncTypeID);
                         // Answering Yes clears the form for a new record. Answering No leaves the
                         // saved values on screen.
                         if (MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Income Account", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

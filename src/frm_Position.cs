@@ -188,11 +188,10 @@ namespace TELSATOR
                     int maxID = srv.MaxPositionColumn();
                     string posName = txt_Position.Text.Trim();
 
-                    this.txt_PosCode.Text = Convert.ToString(maxID);
-
                     bool op = srv.AddPosition(maxID, posName);
                     if (op == true)
                     {
+                        this.txt_PosCode.Text = Convert.ToString(maxID);
                         DialogResult dlResult = MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Position", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                         if (dlResult == DialogResult.Yes)

@@ -190,11 +190,10 @@ namespace TELSATOR
                     int maxID = srv.MaxSiteColumn();
                     string siteName = txt_Site.Text.Trim();
 
-                    this.txt_SiteCode.Text = Convert.ToString(maxID);
-
                     bool op = srv.AddSite(maxID, siteName);
                     if (op == true)
                     {
+                        this.txt_SiteCode.Text = Convert.ToString(maxID);
                         DialogResult dlResult = MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Site", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                         if (dlResult == DialogResult.Yes)

@@ -186,15 +186,15 @@ namespace TELSATOR
                     srv = new TELSATOR_Service.TELSATORClient();
                     //Adding a client message behavior
                     srv.Endpoint.Behaviors.Add(new AuthorizeUserToken.ClientMessageBehaviour());
-                    // The new ID comes from the service and is written into the code box before
-                    // the insert. From then on, Save clicks route to Edit, even if the add fails.
+                    // The new ID comes from the service and is written into the code box once the
+                    // insert succeeds. From then on, Save clicks route to Edit.
                     int newStorageLocID = srv.MaxStorageColumn();
                     string storageLocDesc = txt_storageLoc.Text.Trim();
-                    txt_storageCode.Text = Convert.ToString(newStorageLocID);
 
                     bool act = srv.AddStorageLoc(newStorageLocID, storageLocDesc, chk_inactive.Checked);
                     if (act)
                     {
+                        txt_storageCode.Text = Convert.ToString(newStorageLocID);
                         // Yes blanks the form for another entry. No keeps the saved record on
                         // screen.
                         if (MessageBox.Show("RECORD SAVED!\n\nDo you want to add a new record?", "Storage Location",
