@@ -47,16 +47,15 @@ namespace TELSATOR
             // again.
             List<TBL_AuditTrail> auditTrails = srv.GetExpenseAuditTrail(_JobNumber).Take(10).ToList();
             DGVRowCount = auditTrails.Count();
-            // With no entries, the grid keeps whatever an earlier call bound to it.
+            // The old columns and rows are cleared first (data source first, so a bound grid can
+            // be cleared), so the new table's columns replace the old ones; with no entries the
+            // grid stays empty.
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
                 DGVRowCount = auditTrails.Count();
-
-                // The old columns and rows are cleared first, so the new table's columns replace
-                // the old ones instead of being added after them.
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
 
                 DataTable dt = new DataTable();
 

@@ -38,12 +38,11 @@ namespace TELSATOR
             _JobNumber = JobNumber;
             List<TBL_AuditTrail> auditTrails = srv.GetJobAuditTrail(_JobNumber).Take(10).ToList();
             DGVRowCount = auditTrails.Count();
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
-
                 DataTable dt = new DataTable();
                 dt.Columns.Add("Sr No.", typeof(string));
                 dt.Columns.Add("Date", typeof(string));

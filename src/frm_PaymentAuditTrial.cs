@@ -59,14 +59,14 @@ namespace TELSATOR
             // the header.
             var auditTrailList = srv.GetPaymentAuditTrail(_PVId).Take(10).ToList();
             DGVRowCount = auditTrailList.Count();
-            // With no entries the grid keeps whatever it showed before, but _PVId is already set,
-            // so export still runs for this payment.
+            // The grid is emptied first (data source first, so a bound grid can be cleared); with
+            // no entries it stays empty, while export still runs for this payment.
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
                 DGVRowCount = auditTrailList.Count();
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
                 System.Data.DataTable dt = new System.Data.DataTable();
                 // These columns and the export headers must stay in the same order; the export
                 // headers carry a trailing space.

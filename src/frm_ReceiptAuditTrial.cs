@@ -60,14 +60,14 @@ namespace TELSATOR
             var list = (from data in srv.GetReceiptAuditTrail(_RVNumber) select data).Take(10).ToList();
             DGVRowCount = list.Count();
 
-            // With zero entries the grid is left showing whatever it held before.
+            // Clears the previous receipt's columns and rows before the new table is bound (data
+            // source first, so a bound grid can be cleared); with zero entries it stays empty.
+            dg_AuditTrail.DataSource = null;
+            dg_AuditTrail.Columns.Clear();
+            dg_AuditTrail.Rows.Clear();
             if (DGVRowCount > 0)
             {
                 DGVRowCount = (from data in list select data).Count();
-                // Clears the previous receipt's columns before the new table is bound.
-                dg_AuditTrail.Columns.Clear();
-                dg_AuditTrail.Rows.Clear();
-                dg_AuditTrail.DataSource = null;
 
                 // Column order must match headerDetails and the cell order in the export.
                 DataTable dt = new DataTable();
