@@ -1453,6 +1453,16 @@ namespace TELSATOR
                 lbl_EditByName.Text = FwItems.EditBy;
                 lbl_EditDate.Text = string.Format("{0: dd-MMM-yyyy HH:mm:ss}", FwItems.EditDt);
                 txt_CPR.Text = FwItems.CPRNo;
+                // The type is selected before the opening date is shown: in add mode its change
+                // handler blanks the date.
+                if (!string.IsNullOrWhiteSpace(FwItems.TypeName))
+                {
+                    cmb_AccType.SelectedIndex = cmb_AccType.FindStringExact(FwItems.TypeName);
+                }
+                else
+                {
+                    cmb_AccType.SelectedIndex = -1;
+                }
                 if (FwItems.OpeningBalDt != null)
                 {
                     dtp_OpnDate.Format = DateTimePickerFormat.Custom;
@@ -1477,14 +1487,6 @@ namespace TELSATOR
                 {
                     dtp_CRExpiryDt.Format = DateTimePickerFormat.Custom;
                     dtp_CRExpiryDt.CustomFormat = @" ";
-                }
-                if (!string.IsNullOrWhiteSpace(FwItems.TypeName))
-                {
-                    cmb_AccType.SelectedIndex = cmb_AccType.FindStringExact(FwItems.TypeName);
-                }
-                else
-                {
-                    cmb_AccType.SelectedIndex = -1;
                 }
                 if (!string.IsNullOrWhiteSpace(FwItems.TypeName))
                 {
