@@ -263,6 +263,7 @@ namespace TELSATOR
 "Edit_date"};
 
             List<sp_GetAccountArchiveSearchDetailsResult> AccountDetails = new List<sp_GetAccountArchiveSearchDetailsResult>();
+            DGVRowCount = 0;
             try
             {
                 

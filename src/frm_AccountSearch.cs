@@ -249,6 +249,7 @@ namespace TELSATOR
             wheremap.Add(Convert.ToString(TopN));
             List<sp_GetAccountSearchDetailsResult> accounts = new List<sp_GetAccountSearchDetailsResult>();
 
+            DGVRowCount = 0;
             try
             {
                 /* data load */

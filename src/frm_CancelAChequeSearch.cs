@@ -152,6 +152,7 @@ namespace TELSATOR
             string[] dgvHeader = { "Account_name", "Cheque_no", "Cancel_date", "Remarks", "Add_by", "Add_date", "Edit_by", "Edit_date", "CancelChequeId" };
 
             List<TELSATOR_Service.sp_GetCancelledChequeSearchResult> CancelChqList = new List<TELSATOR_Service.sp_GetCancelledChequeSearchResult>();
+            DGVRowCount = 0;
             try
             {
                 CancelChqList = srv.GetChequeSearchDetails(srhParam);

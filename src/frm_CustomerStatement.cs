@@ -271,6 +271,7 @@ namespace TELSATOR
                 DataTable dataTable = new DataTable();
 
 
+                DGVRowCount = 0;
                 try
                 {
                     // If this call fails, dataTable stays the empty table created above and is

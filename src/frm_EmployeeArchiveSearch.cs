@@ -165,6 +165,7 @@ namespace TELSATOR
             // the lookup in the double-click handler.
             string[] Header = new[] { "Inactive", "Employee", "Employee_Code", "First_name", "Middle_name", "Last_name", "Gender", "Date_of_Birth", "Add_by", "Add_date", "Edit_by", "Edit date", "EmployeeId" };
             List<TELSATOR_Service.sp_GetEmployeeArchiveSearchDetailsResult> Temp = new List<TELSATOR_Service.sp_GetEmployeeArchiveSearchDetailsResult>();
+            DGVRowCount = 0;
             try
             {
                 Temp = srv.GetEmployeeArchiveSearchDetails(para);

@@ -158,6 +158,7 @@ namespace TELSATOR
             // because a double-click reads the cell by it.
             String[] strHeaders = { "Inactive", "Employee", "Employee_Code", "First_name", "Middle_name", "Last_name", "Gender", "Date_of_Birth", "Add_by", "Add_date", "Edit_by", "Edit date", "EmployeeId" };
             List<sp_GetEmployeeSearchDetailsResult> _table = new List<sp_GetEmployeeSearchDetailsResult>();
+            DGVRowCount = 0;
             try
             {
 

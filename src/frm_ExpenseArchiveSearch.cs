@@ -132,7 +132,7 @@ namespace TELSATOR
         XmlSerializer xsr;
 
         /// <summary>
-        /// Row count of the last successful search. It gates the footer total, the column widths
+        /// Row count of the last search (0 when it failed). It gates the footer total, the column widths
         /// and the rows copied for export.
         /// </summary>
         int DGVRowCount;
@@ -925,6 +925,7 @@ namespace TELSATOR
             // rather than the previous results.
             data = new DataTable();
 
+            DGVRowCount = 0;
             try
             {
                 // The result arrives as bytes and is turned back into a DataTable before binding.

@@ -43,7 +43,7 @@ namespace TELSATOR
         BindingSource _source;
         XmlSerializer xsr;
         /// <summary>
-        /// This is the row count of the last successful fetch. It gates the footer total, the
+        /// This is the row count of the last fetch (0 when it failed). It gates the footer total, the
         /// column widths, the export and the preview.
         /// </summary>
         private int DGVRowCount = 0;
@@ -842,6 +842,7 @@ namespace TELSATOR
             // results.
             data = new DataTable();
 
+            DGVRowCount = 0;
             try
             {
                 var getdata = srv.GetExpenseDetail(searchitems);

@@ -1271,6 +1271,7 @@ namespace TELSATOR
             ParamList.Add(Convert.ToString(Shipment));
             ParamList.Add(JobLocation);
             DataTable dt = new DataTable();
+            DGVRowCount = 0;
             try
             {
                 Byte[] CompressedData = srv.GetInvoiceArchiveSearchDetails(ParamList);

@@ -1058,6 +1058,7 @@ namespace TELSATOR
                                        "Arrival_on", "Delivery_on", "Add_by", "Add_date", "Edit_by", "Edit_date", "InvId" }; // Array for Invoice View
             System.Data.DataTable _tableData = new System.Data.DataTable();
 
+            DGVRowCount = 0;
             try 
             { 
                 byte[] buffer = srv.GetInvoiceSearchDetails(invsch);

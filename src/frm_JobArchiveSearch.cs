@@ -837,11 +837,12 @@ namespace TELSATOR
             byte[] compressedDataSet = new byte[0];
             string[] strHeader = { "Inactive", "Job_date", "Job_type", "JobLocation", "Job_ref", "Invoice_date", "Invoice_ref", "Customer", "Storage_location", "Cargo_type", "Number", "Package", "Shipment", "Origin", "Destination", "Invoiced", "Add_by", "Add_date", "Edit_by", "Edit_date", "JobId" };
             DataTable table = new DataTable();
+            DGVRowCount = 0;
             try
             {
                 // The service returns compressed bytes, which DecompressBinaryClientData turns
                 // into a DataTable. DGVRowCount is set only on success, so after a failure it
-                // keeps the previous search's count.
+                // stays 0.
                 compressedDataSet = srv.GetJobArchiveSearchDetails(strArray);
                 table = DecompressBinaryClientData.ToObject(compressedDataSet);
                 DGVRowCount = table.Rows.Count;

@@ -964,6 +964,7 @@ namespace TELSATOR
                             "Customer", "Storage_location", "Cargo_type", "Number", "Package", "Shipment",
                             "Origin", "Destination", "Invoiced", "Add_by", "Add_date", "Edit_by", "Edit_date", "JobId"};
             DataTable dt = new DataTable();            
+            DGVRowCount = 0;
             try
             {
                 byte[] dataarr = srv.GetJobSearchDetails(datalist);

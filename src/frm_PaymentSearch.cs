@@ -735,6 +735,7 @@ namespace TELSATOR
             // When the service call fails, this empty table is still bound below, so the grid is
             // cleared instead of keeping the previous results.
             DataTable dt = new DataTable();
+            DGVRowCount = 0;
             try
             {
                 byte[] compressPaySearchByte = srv.GetPaymentSearch(lst);

@@ -1170,6 +1170,7 @@ namespace TELSATOR
 
             DataTable dt = new DataTable();
             //Web Service Call
+            DGVRowCount = 0;
 #if(!DEBUG)
                 try
 #endif

@@ -1116,6 +1116,7 @@ namespace TELSATOR
             };
 
             DataTable dt = new DataTable();
+             DGVRowCount = 0;
              try
             {
                 byte[] ba1 = srv.GetProformaInvoiceSearchDetails(l);

@@ -767,6 +767,7 @@ namespace TELSATOR
             };
             DataTable dt = new DataTable();
 
+            DGVRowCount = 0;
             try
             {
                 // The result arrives as a byte array, which DecompressBinaryClientData turns into

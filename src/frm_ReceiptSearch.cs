@@ -40,7 +40,7 @@ namespace TELSATOR
         private string StartRVEditDate;
         private string EndRVEditDate;
         /// <summary>
-        /// Row count of the last successful search. It gates export, preview and the footer totals.
+        /// Row count of the last search (0 when it failed). It gates export, preview and the footer totals.
         /// </summary>
         private int DGVRowCount;
         private int RecById;
@@ -756,6 +756,7 @@ namespace TELSATOR
             // amount, 21 Add date, 23 Edit date.
             string[] cNames = new string[] { "Email", "Is_cancelled", "Rv_date", "RV_ref", "Job_date", "Job_ref", "Inv_date", "Inv_ref", "Customer", "Invoice_to", "Amount", "Inv_amount", "Account", "Account_bank", "Type_name", "Is_transfer", "Cheque_no", "Cheque_date", "Cheque_bank", "Total_amount", "Add_by", "Add_date", "Edit_by", "Edit_date" };
             DataTable dt = new DataTable();
+            DGVRowCount = 0;
             try
             {
                 byte[] data = srv.GetReceiptSearchDetails(parameters);
