@@ -1725,9 +1725,10 @@ namespace TELSATOR
                     // rows.
                     if (ActionButton == "Preview")
                     {
-                        dgvpReport.Rows.Add("", "", "", "", "", "", "", "", "", "", string.Format("{0:#,##0.000}", sum1),
-                                       string.Format("{0:#,##0.000}", sum2), string.Format("{0:#,##0.000}", sum3), string.Format("{0:#,##0.000}", sum4), string.Format("{0:#,##0.000}", sum5),
-                                       string.Format("{0:#,##0.000}", sum6), string.Format("{0:#,##0.000}", sum7), "", "", "", "", "", "", "", "", "");
+                        dgvpReport.Rows.Add("", "", "", "", "", "", "", "", "", "", "", string.Format("{0:#,##0.000}", sum1),
+                                       string.Format("{0:#,##0.000}", sum2), string.Format("{0:#,##0.000}", sum3), string.Format("{0:#,##0.000}", sum8), string.Format("{0:#,##0.000}", sum9),
+                                       string.Format("{0:#,##0.000}", sum4), string.Format("{0:#,##0.000}", sum5), string.Format("{0:#,##0.000}", sum6), string.Format("{0:#,##0.000}", sum7),
+                                       "", "", "", "", "", "", "", "", "");
                     }  
                 }
                 // With no rows from the last search, the grid comes back with no columns. Null is

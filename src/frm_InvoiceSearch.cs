@@ -1480,8 +1480,9 @@ namespace TELSATOR
                     // gets just the invoice rows.
                     if (ActionButton == "Preview")
                     {
-                        Invoice_Print.Rows.Add("", "", "", "", "", "", "", "", "", "", string.Format("{0:#,##0.000}", sum1),
-                        string.Format("{0:#,##0.000}", sum2), string.Format("{0:#,##0.000}", sum3), string.Format("{0:#,##0.000}", sum4), string.Format("{0:#,##0.000}", sum5), string.Format("{0:#,##0.000}", sum6),
+                        Invoice_Print.Rows.Add("", "", "", "", "", "", "", "", "", "", "", string.Format("{0:#,##0.000}", sum1),
+                        string.Format("{0:#,##0.000}", sum2), string.Format("{0:#,##0.000}", sum3), string.Format("{0:#,##0.000}", sum8), string.Format("{0:#,##0.000}", sum9),
+                        string.Format("{0:#,##0.000}", sum4), string.Format("{0:#,##0.000}", sum5), string.Format("{0:#,##0.000}", sum6),
                         string.Format("{0:#,##0.000}", sum7), "", "", "", "", "", "", "", "", "");
                     }
                 }

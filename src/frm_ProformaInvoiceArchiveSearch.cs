@@ -1657,7 +1657,7 @@ namespace TELSATOR
                     //To add the footer total value
                     if (ActionButton == "Preview")
                     {
-                        dgv.Rows.Add("", "", "", "", "", "", "", "", "", "", string.Format("{0:#,##0.000}", sum1), string.Format("{0:#,##0.000}", sum2), string.Format("{0:#,##0.000}", sum3), string.Format("{0:#,##0.000}", sum4), string.Format("{0:#,##0.000}", sum5), string.Format("{0:#,##0.000}", sum6), string.Format("{0:#,##0.000}", sum7), "", "", "", "", "", "", "", "", "");
+                        dgv.Rows.Add("", "", "", "", "", "", "", "", "", string.Format("{0:#,##0.000}", sum1), string.Format("{0:#,##0.000}", sum2), string.Format("{0:#,##0.000}", sum3), string.Format("{0:#,##0.000}", sum8), string.Format("{0:#,##0.000}", sum9), string.Format("{0:#,##0.000}", sum4), string.Format("{0:#,##0.000}", sum5), string.Format("{0:#,##0.000}", sum6), string.Format("{0:#,##0.000}", sum7), "", "", "", "", "", "", "", "", "");
                     }
                 }
                 return dgv;

@@ -1713,10 +1713,12 @@ namespace TELSATOR
                     // passes "Export" and gets none.
                     if (ActionButton =="Preview")
                     {
-                        dgv.Rows.Add(new object[]{ "", "", "", "", "", "", "", "", "", "",
+                        dgv.Rows.Add(new object[]{ "", "", "", "", "", "", "", "", "",
                                                 string.Format("{0:#,##0.000}", sum1),
                                                 string.Format("{0:#,##0.000}", sum2), 
                                                 string.Format("{0:#,##0.000}", sum3),
+                                                string.Format("{0:#,##0.000}", sum8),
+                                                string.Format("{0:#,##0.000}", sum9),
                                                 string.Format("{0:#,##0.000}", sum4),
                                                 string.Format("{0:#,##0.000}", sum5),
                                                 string.Format("{0:#,##0.000}", sum6),

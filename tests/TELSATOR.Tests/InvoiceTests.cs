@@ -29,6 +29,7 @@ namespace TELSATOR.Tests
             Assert.StartsWith("RECORD SAVED!", Ui.Messages.Last());
             string number = Ui.Get<Label>(inv, "lbl_InvNoValue").Text;
             Assert.Equal(105m, Billing.SearchInvoice(home, number).Cells["Final Amount"].Value);
+            Assert.Equal(new[] { "100.000", "5.000", "105.000" }, Billing.PreviewTotals(home.frmInvoiceSearch));
 
             // Picked in Invoice Search, the invoice is loaded into its form for edit.
             Billing.Pick(home.frmInvoiceSearch, "dgv_Invoices", "Inv ref", number, "dgv_Invoices_CellDoubleClick");
@@ -44,6 +45,7 @@ namespace TELSATOR.Tests
             Assert.Contains(trail.Rows.Cast<DataRow>(), r => Equals(r["Change To"], "EDITED"));
 
             Assert.Equal(1, Billing.ArchiveRows(home, "InvoiceArchiveSearchtoolStripMenuItem_Click", "frmInvArchiveSearch", "txt_InvRef", number, "dgv_Invoices", "Inv ref"));
+            Assert.Equal(new[] { "100.000", "5.000", "105.000" }, Billing.PreviewTotals(home.frmInvArchiveSearch));
             Ui.Click(home, "InvoiceToolStripMenuItem_Click");
             Ui.Click(home, "PrintPreviewStripButton_Click", answer: DialogResult.Yes);
             Assert.Equal(number, Books.Printed("crv_InvoicePrint").Rows[0]["InvNumber"]);
@@ -177,6 +179,14 @@ namespace TELSATOR.Tests
             Ui.Get<TextBox>(home.frmInvoiceSearch, "txt_InvRef").Text = number;
             Ui.Click(home.frmInvoiceSearch, "btn_Search_Click");
             return Ui.Get<DataGridView>(home.frmInvoiceSearch, "dgv_Invoices").Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["Inv ref"].Value, number));
+        }
+
+        /// <summary>The Exp amount, VAT and Final Amount of the totals row that a search's Preview adds.</summary>
+        public static string[] PreviewTotals(Form search)
+        {
+            DataGridView report = (DataGridView)search.GetType().GetMethod("CreateNewDGV", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(search, new object[] { "Preview" });
+            DataGridViewRow totals = report.Rows[report.Rows.Count - 1];
+            return new[] { "Exp amount", "VAT Amount", "Final Amount" }.Select(c => (string)totals.Cells[c].Value).ToArray();
         }
 
         /// <summary>Opens an archive search through Home's Archive menu and searches one reference; the rows holding it.</summary>

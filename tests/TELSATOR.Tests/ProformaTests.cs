@@ -40,6 +40,7 @@ namespace TELSATOR.Tests
             DataRow found = Billing.Rows(search, "dgv_Invoices").Rows.Cast<DataRow>().Single();
             Assert.Equal(105m, found["Final Amount"]);
             Assert.Equal(false, found["IsInvoiceCreated"]);
+            Assert.Equal(new[] { "100.000", "5.000", "105.000" }, Billing.PreviewTotals(search));
 
             // Picked, it is loaded for edit; saved as invoice it becomes the job's final invoice.
             Billing.Pick(search, "dgv_Invoices", "Inv ref", number, "dgv_Invoices_CellDoubleClick");
@@ -51,6 +52,7 @@ namespace TELSATOR.Tests
             Assert.Equal(number, Books.Printed("crv_ProformaInvoice").Rows[0]["InvNumber"]);
 
             Assert.Equal(1, Billing.ArchiveRows(home, "PorformaInvoiceArchiveSearchtoolStripMenuItem_Click", "frmProformaInvoiceArchiveSearch", "txt_InvRef", number, "dgv_Invoices", "Inv ref"));
+            Assert.Equal(new[] { "100.000", "5.000", "105.000" }, Billing.PreviewTotals(home.frmProformaInvoiceArchiveSearch));
             Ui.Click(home, "ProformaInvoiceToolStripMenuItem_Click");
             Ui.Get<CheckBox>(pf, "chk_SaveAsInvoice").Checked = true;
             Ui.Click(home, "SaveToolStripButton_Click", answer: DialogResult.No);
