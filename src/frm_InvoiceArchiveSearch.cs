@@ -1664,8 +1664,8 @@ namespace TELSATOR
 
                     foreach (DataRow r in dataView.Rows)
                     {
-                        // Rows are copied until the first one with a blank Job ref. Everything
-                        // after it is left out of the report.
+                        // A row with a blank Job ref is left out of the report; the rows after it
+                        // are still copied.
                         if (!string.IsNullOrWhiteSpace(r[7].ToString()))
                         {
                             String invDt = "", jobDt = "", invAddedDt = "", invEdiDt = "";
@@ -1718,7 +1718,7 @@ namespace TELSATOR
                         }
                         else
                         {
-                            break;
+                            continue;
                         }
                     }
                     // The totals row is only added for Preview, so the export holds only invoice

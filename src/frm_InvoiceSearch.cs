@@ -1473,7 +1473,7 @@ namespace TELSATOR
                         }
                         else
                         {
-                            break;
+                            continue;
                         }
                     }
                     // Only the preview gets an extra row carrying the formatted totals. The export

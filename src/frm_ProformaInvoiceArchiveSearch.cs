@@ -1651,7 +1651,7 @@ namespace TELSATOR
                         }
                         else
                         {
-                            break;
+                            continue;
                         }
                     }
                     //To add the footer total value

@@ -1652,8 +1652,8 @@ namespace TELSATOR
                     int t = 0;
                     foreach (DataRow dr in dtTemp.Rows)
                     {
-                        // Copying stops at the first row whose column at index 5 is blank. No rows
-                        // after it are exported.
+                        // A row whose column at index 5 is blank is skipped; the rows after it
+                        // are still exported.
                         if (!String.IsNullOrWhiteSpace(dr[5].ToString()))
                         {
                             String invdate = "", jobdate = "", Darrivedate = "", Ddepartdate = "", EditInvDate = "", AddInvDate = "";
@@ -1706,7 +1706,7 @@ namespace TELSATOR
                             t++;
                         }
                         else
-                            break;
+                            continue;
 
                     }
                     // Only the "Preview" caller gets the extra totals row. btn_ExpToExcl_Click
