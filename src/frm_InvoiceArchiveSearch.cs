@@ -955,9 +955,8 @@ namespace TELSATOR
                         // Column 1 of the current grid is compared with the same cell in tempDt,
                         // the copy taken straight after the last search. Only rows whose column 1
                         // value changed since then are sent as changed. Rows are matched by
-                        // position, not by invoice id, so tempDt and the grid must hold the same
-                        // rows in the same order.
-                        if (saveDt.Rows[i][1].ToString() != tempDt.Rows[i][1].ToString())
+                        // invoice id, so sorting or filtering the grid does not change the match.
+                        if (saveDt.Rows[i][1].ToString() != tempDt.Rows.Cast<DataRow>().First(r => r[29].Equals(saveDt.Rows[i][29]))[1].ToString())
                         {
                             invidsarray.Add(Convert.ToInt32(saveDt.Rows[i][29]));
                         }

@@ -786,8 +786,8 @@ namespace TELSATOR
                 // Load newly updated datatable
                 DataTable dtInvoice = new DataTable();
 
-                // Rebuilds the grid's current values in the same layout as the snapshot so the two
-                // can be compared row by row.
+                // Rebuilds the grid's current values in the same layout as the snapshot so each
+                // row can be compared with its snapshot row.
                 foreach (DataGridViewColumn dc in dgv_Invoices.Columns)
                 {
                     dtInvoice.Columns.Add(dc.Name);
@@ -812,12 +812,11 @@ namespace TELSATOR
                 {
                     if (dtInvoice.Rows[i][29] != DBNull.Value)
                     {
-                        // Rows are matched to the snapshot taken after the last search by position
-                        // only, so this comparison holds only while the grid keeps the row order
-                        // it had when the snapshot was built. Column 29 is InvId and column 1 is
-                        // On hold, so only a change in the On hold flag puts an invoice in this
-                        // list.
-                        if (dtInvoice.Rows[i][1].ToString() != tempDt.Rows[i][1].ToString())
+                        // Each row is matched to the snapshot taken after the last search by its
+                        // InvId, so sorting or filtering the grid does not change the match.
+                        // Column 29 is InvId and column 1 is On hold, so only a change in the On
+                        // hold flag puts an invoice in this list.
+                        if (dtInvoice.Rows[i][1].ToString() != tempDt.Rows.Cast<DataRow>().First(r => r[29].Equals(dtInvoice.Rows[i][29]))[1].ToString())
                         {
                             invListIdChanged.Add(Convert.ToInt32(dtInvoice.Rows[i][29]));
                         }

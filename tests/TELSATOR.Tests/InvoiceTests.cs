@@ -74,6 +74,36 @@ namespace TELSATOR.Tests
             Ui.Get<CheckBox>(search, "chk_ActiveInv").Checked = true;
             Ui.Get<CheckBox>(search, "chk_InvOnHold").Checked = false;
             Assert.Throws<InvalidOperationException>(() => Billing.SearchInvoice(home, number));
+
+            // Filtered to the two invoices and sorted oldest first, the search and then the archive
+            // search save the hold of the invoice ticked, and leave the other's (its hold differs).
+            string other = Billing.SaveInvoice(home, Billing.NewJob(50m));
+            Billing.SearchInvoice(home, other);
+            Func<Form, DataGridView> searchTwo = form =>
+            {
+                Ui.Get<CheckBox>(form, "chk_ActiveInv").Checked = Ui.Get<CheckBox>(form, "chk_InvOnHold").Checked = true;
+                Ui.Get<TextBox>(form, "txt_InvRef").Text = "";
+                Ui.Click(form, "btn_Search_Click");
+                DataGridView grid = Ui.Get<DataGridView>(form, "dgv_Invoices");
+                ((DataView)((BindingSource)grid.DataSource).List).RowFilter = string.Format("[Inv ref] IN ('{0}', '{1}')", number, other);
+                grid.Sort(grid.Columns["InvId"], System.ComponentModel.ListSortDirection.Ascending);
+                Assert.Equal(new object[] { number, other }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Inv ref"].Value));
+                return grid;
+            };
+            Billing.Call(search, "dgv_Invoices_CellContentClick", searchTwo(search), new DataGridViewCellEventArgs(1, 1));
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal("RECORD(S) UPDATED!", Ui.Messages.Single());
+            Assert.Equal(true, Billing.SearchInvoice(home, number).Cells["On hold"].Value);
+            Assert.Equal(true, Billing.SearchInvoice(home, other).Cells["On hold"].Value);
+
+            Billing.Call(search, "dgv_Invoices_CellContentClick", Ui.Get<DataGridView>(search, "dgv_Invoices"), new DataGridViewCellEventArgs(1, Billing.SearchInvoice(home, number).Index));
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Ui.Click(home, "InvoiceArchiveSearchtoolStripMenuItem_Click");
+            Billing.Call(home.frmInvArchiveSearch, "dgv_Invoices_CellContentClick", searchTwo(home.frmInvArchiveSearch), new DataGridViewCellEventArgs(1, 0));
+            Ui.Click(home, "SaveToolStripButton_Click");
+            Assert.Equal("RECORD(S) UPDATED!", Ui.Messages.Single());
+            Assert.Equal(true, Billing.SearchInvoice(home, number).Cells["On hold"].Value);
+            Assert.Equal(true, Billing.SearchInvoice(home, other).Cells["On hold"].Value);
         }
     }
 
