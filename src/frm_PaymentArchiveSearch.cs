@@ -1887,30 +1887,31 @@ namespace TELSATOR
 
                         var CustomerNameDis = CustName.Distinct().ToArray();
 
-                        // Only one voucher per distinct customer is sent: the first selected one
-                        // for that name. For example, selected vouchers 101 and 102 for one
-                        // customer and 103 for another produce mails for 101 and 103 only.
+                        // Each selected voucher is sent once, customer by customer. For example,
+                        // selected vouchers 101 and 102 for one customer and 103 for another
+                        // produce mails for 101, 102 and 103.
                         for (int j = 0; j < CustCount; j++)
                         {
                             var result = dtls.Where(x => x.CustomerName == CustomerNameDis[j]);
-                            var id = result.Select(x => x.PaymentId).FirstOrDefault();
+                            foreach (var id in result.Select(x => x.PaymentId).Distinct())
+                            {
+                                // The print form is chosen from the pay type of that voucher.
+                                // "Creditor" and "Debitor" have their own forms; any other text,
+                                // including empty, goes to the office expense form.
+                                var Paytype = dtls.Where(x => x.PaymentId == id).Select(x => x.PaymentType).FirstOrDefault();
 
-                            // The print form is chosen from the pay type of that same first
-                            // voucher. "Creditor" and "Debitor" have their own forms; any other
-                            // text, including empty, goes to the office expense form.
-                            var Paytype = dtls.Where(x => x.CustomerName == CustomerNameDis[j]).Select(x => x.PaymentType).FirstOrDefault();
-
-                            if (Paytype == "Creditor")
-                            {
-                                frm_PaymentByCreditorPrint frmprint1 = new frm_PaymentByCreditorPrint("Email", "", false, null, null, null, id, DisplayLogo);
-                            }
-                            else if (Paytype == "Debitor")
-                            {
-                                frm_PaymentByDebtorPrint frmprint2 = new frm_PaymentByDebtorPrint("Email", "", false, null, null, null, id, DisplayLogo);
-                            }
-                            else
-                            {
-                                frm_PaymentByOfficeExpPrint frmprint3 = new frm_PaymentByOfficeExpPrint("Email", "", false, null, null, null, id, DisplayLogo);
+                                if (Paytype == "Creditor")
+                                {
+                                    frm_PaymentByCreditorPrint frmprint1 = new frm_PaymentByCreditorPrint("Email", "", false, null, null, null, id, DisplayLogo);
+                                }
+                                else if (Paytype == "Debitor")
+                                {
+                                    frm_PaymentByDebtorPrint frmprint2 = new frm_PaymentByDebtorPrint("Email", "", false, null, null, null, id, DisplayLogo);
+                                }
+                                else
+                                {
+                                    frm_PaymentByOfficeExpPrint frmprint3 = new frm_PaymentByOfficeExpPrint("Email", "", false, null, null, null, id, DisplayLogo);
+                                }
                             }
                         }
 

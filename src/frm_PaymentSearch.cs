@@ -1447,32 +1447,34 @@ namespace TELSATOR
                             objPaymentDetails.PaymentType = lstPaymentType[i];
                             lstPaymentDetails.Add(objPaymentDetails);
                         }
-                        // Each distinct customer name gets one email form, and the comparison is
-                        // exact on the string. For example, selected rows A(12), B(15), A(20)
-                        // produce two forms, one for A with 12 and one for B with 15.
+                        // Each distinct customer name gets its selected payments emailed, one email
+                        // form each, and the comparison is exact on the string. For example,
+                        // selected rows A(12), B(15), A(20) produce forms for 12 and 20, then 15.
                         string[] result = lstCustomerName.Distinct().ToArray();
                         
                         for (int i = 0; i < countAllCus; i++)
                         {
                             var resultCust = lstPaymentDetails.Where(x => x.CustomerName == result[i]);
-                            // CusID holds the first selected payment id for this customer, not a
-                            // customer id. Only that payment is passed to the print form.
-                            int CusID = resultCust.Select(x => x.PaymentId).FirstOrDefault();
-                            string CustType = lstPaymentDetails.Where(x => x.CustomerName == result[i]).Select(x => x.PaymentType).FirstOrDefault();
-                            // Only the exact strings "Creditor" and "Debitor" choose those two
-                            // forms. Any other payment type goes to the office-expense form.
-                            if (CustType =="Creditor")
+                            // CusID holds a selected payment id for this customer, not a customer
+                            // id. Each payment is passed to the print form once.
+                            foreach (int CusID in resultCust.Select(x => x.PaymentId).Distinct())
                             {
-                                frm_PaymentByCreditorPrint frmPaymentByCreditorPrint = new frm_PaymentByCreditorPrint("Email", "", false, null, null, null, CusID, DisplayLogo);
-                            }
-                            else if (CustType == "Debitor")
-                            {
-                                frm_PaymentByDebtorPrint frmPaymentByDebtorPrint = new frm_PaymentByDebtorPrint("Email", "", false, null, null, null, CusID, DisplayLogo);
-                            }
-                            else
-                            {
-                                frm_PaymentByOfficeExpPrint frmPaymentByOfficeExpPrint = new frm_PaymentByOfficeExpPrint("Email", "", false, null, null, null, CusID, DisplayLogo);
+                                string CustType = lstPaymentDetails.Where(x => x.PaymentId == CusID).Select(x => x.PaymentType).FirstOrDefault();
+                                // Only the exact strings "Creditor" and "Debitor" choose those two
+                                // forms. Any other payment type goes to the office-expense form.
+                                if (CustType =="Creditor")
+                                {
+                                    frm_PaymentByCreditorPrint frmPaymentByCreditorPrint = new frm_PaymentByCreditorPrint("Email", "", false, null, null, null, CusID, DisplayLogo);
+                                }
+                                else if (CustType == "Debitor")
+                                {
+                                    frm_PaymentByDebtorPrint frmPaymentByDebtorPrint = new frm_PaymentByDebtorPrint("Email", "", false, null, null, null, CusID, DisplayLogo);
+                                }
+                                else
+                                {
+                                    frm_PaymentByOfficeExpPrint frmPaymentByOfficeExpPrint = new frm_PaymentByOfficeExpPrint("Email", "", false, null, null, null, CusID, DisplayLogo);
                                 
+                                }
                             }
                         }
                     }

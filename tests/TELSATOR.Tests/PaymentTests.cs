@@ -63,6 +63,41 @@ namespace TELSATOR.Tests
         }
 
         [Fact]
+        public void EveryVoucherOfACustomerTickedInPaymentSearchesIsEmailed()
+        {
+            // Two vouchers for the same job's customer, each to its own creditor, whose name the
+            // emailed voucher's file takes.
+            TBL_Account cash = Books.Account(5);
+            TBL_Job job = Books.Job(Books.Account(2).GenInfoId);
+            TELSATORClient srv = Billing.Srv();
+            List<string> files = new List<string>();
+            foreach (TBL_Account creditor in new[] { Books.Account(1), Books.Account(1) })
+            {
+                int id = srv.GetPaymentMaxId();
+                srv.SavePayment(new TBL_Payment { PvId = id, PVRef = "PV" + job.JobNumber + "-" + id, PVDate = DateTime.Today, GenInfoId_PayModeAccount = cash.GenInfoId, GenInfoId_PayToAccount = creditor.GenInfoId, Amount = 10m, IsCancelled = false, AddDt = DateTime.Now, EditDt = DateTime.Now },
+                    new List<TBL_PaymentDetail> { new TBL_PaymentDetail { JobId = job.JobId, Amount = 10m } }, new List<TBL_PaymentChqDetail>(), 1);
+                files.Add(System.IO.Path.Combine(System.IO.Path.GetTempPath(), creditor.FirstName + " PAYMENT.pdf"));
+            }
+
+            foreach (string[] open in new[] { new[] { "Payment2VToolStripMenuItem_Click", "SearchToolStripButton_Click" }, new[] { "PaymentArchiveSearchtoolStripMenuItem_Click" } })
+            {
+                files.ForEach(System.IO.File.Delete);
+                foreach (string menu in open) Ui.Click(home, menu);
+                Form search = home.GetActiveForm();
+                Ui.Get<TextBox>(search, "txt_PVRef").Text = "PV" + job.JobNumber;
+                Ui.Get<CheckBox>(search, "chk_JobDate").Checked = false;
+                Ui.Click(search, "btn_Search_Click");
+                DataGridView grid = Ui.Get<DataGridView>(search, "dgv_Payment");
+                Assert.Equal(2, grid.Rows.Count);
+                Billing.Call(search, "dgv_Payment_CellContentClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Billing.Call(search, "dgv_Payment_CellContentClick", grid, new DataGridViewCellEventArgs(0, 1));
+                Ui.Click(home, "EmailtoolStripButton_Click", answer: DialogResult.Yes);
+                Assert.True(files.All(System.IO.File.Exists));
+            }
+            files.ForEach(System.IO.File.Delete);
+        }
+
+        [Fact]
         public void ChequeNumberAlreadyUsedOnTheBankIsFlaggedAndRefused()
         {
             TBL_Account bank = Books.Account(4);
